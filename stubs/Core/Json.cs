@@ -28,23 +28,9 @@ namespace ElnoNix.Json {
 		public object? Value { get; }
 
 		public bool IsNull => Value == null;
-		public bool IsString => Value is string;
-		public bool IsJsonMap => Value is JsonMap;
-		public bool IsJsonList => Value is JsonList;
-		public bool IsNumber => Value is long or double;
-		public bool IsBoolean => Value is bool;
 
 		public string? GetString () => Value as string;
-		public string GetString (string defaultValue) => Value as string ?? defaultValue;
-		public string? OptString () => Value as string;
 		public JsonMap OptMap () => Value as JsonMap ?? new JsonMap (null);
-		public JsonList OptList () => Value as JsonList ?? new JsonList (null);
-		public JsonMap? GetMap () => Value as JsonMap;
-		public JsonList? GetList () => Value as JsonList;
-		public long GetLong (long defaultValue) => Value is long l ? l : Value is double d ? (long) d : defaultValue;
-		public int GetInt (int defaultValue) => IsNumber ? (int) GetLong (0) : defaultValue;
-		public double GetDouble (double defaultValue) => Value is double d ? d : Value is long l ? l : defaultValue;
-		public bool GetBoolean (bool defaultValue) => Value is bool b ? b : defaultValue;
 
 		public JsonValue ToJsonValue () => this;
 		JsonValue? IJsonSerializable.ToJsonValue () => this;
@@ -62,11 +48,6 @@ namespace ElnoNix.Json {
 			IEnumerable e => new JsonValue (new JsonList (e.Cast<object?> ().Select (Wrap).ToList ())),
 			_ => throw new JsonException ($"Illegal object: {value}"),
 		};
-
-		public static JsonValue WrapOpt (object? value)
-		{
-			try { return Wrap (value); } catch (JsonException) { return Null; }
-		}
 
 		public static JsonValue ParseString (string? json)
 		{
@@ -108,11 +89,6 @@ namespace ElnoNix.Json {
 
 		public JsonMap (IDictionary<string, JsonValue>? map) => this.map = map == null ? new () : new (map);
 
-		public int Size => map.Count;
-		public bool IsEmpty => map.Count == 0;
-		public bool ContainsKey (string key) => map.ContainsKey (key);
-		public ICollection<string> KeySet () => map.Keys;
-		public IDictionary<string, JsonValue> Map => map;
 		public JsonValue? Get (string key) => map.TryGetValue (key, out var v) ? v : null;
 		public JsonValue Opt (string key) => Get (key) ?? JsonValue.Null;
 
@@ -130,13 +106,6 @@ namespace ElnoNix.Json {
 					values.Remove (key);
 				else
 					values [key] = v;
-				return this;
-			}
-			public Builder PutOpt (string key, object? value) => Put (key, JsonValue.WrapOpt (value));
-			public Builder PutAll (JsonMap other)
-			{
-				foreach (var kv in other)
-					Put (kv.Key, kv.Value);
 				return this;
 			}
 			public JsonMap Build () => new JsonMap (values);
@@ -163,9 +132,6 @@ namespace ElnoNix.Json {
 
 		public JsonList (IList<JsonValue>? list) => this.list = list == null ? new () : new (list);
 
-		public int Size => list.Count;
-		public JsonValue Get (int index) => list [index];
-		public IList<JsonValue> List => list;
 
 		public JsonValue ToJsonValue () => JsonValue.Wrap (this);
 		JsonValue? IJsonSerializable.ToJsonValue () => ToJsonValue ();
