@@ -19,14 +19,14 @@ namespace ElnoNix.Automation {
     [Register ("com/elnonix/automation/AutomationDriver", "", "ElnoNix.Automation.IAutomationDriverInvoker")]
     [global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.elnonix.automation.Schedule"})]
     public interface IAutomationDriver : IJavaObject, IDisposable, IJavaPeerable {
-        [Register ("createSchedule", "(Ljava/lang/String;Lcom/elnonix/json/JsonMap;Lcom/elnonix/automation/ScheduleInfo;)Lcom/elnonix/automation/Schedule;", "GetCreateSchedule_Ljava_lang_String_Lcom_elnonix_json_JsonMap_Lcom_elnonix_automation_ScheduleInfo_Handler:ElnoNix.Automation.IAutomationDriverInvoker, AirshipBindings.Android.Automation")]
+        [Register ("createSchedule", "(Ljava/lang/String;Lcom/elnonix/json/JsonMap;Lcom/elnonix/automation/ScheduleInfo;)Lcom/elnonix/automation/Schedule;", "GetCreateSchedule_Ljava_lang_String_Lcom_elnonix_json_JsonMap_Lcom_elnonix_automation_ScheduleInfo_Handler:ElnoNix.Automation.IAutomationDriverInvoker, PelroFen.Android.Automation")]
         Java.Lang.Object CreateSchedule (string p0, global::ElnoNix.Json.JsonMap p1, IScheduleInfo p2);
         // The int's meaning is defined on the Java side; the binding passes it through unchanged.
-        [Register ("onCheckExecutionReadiness", "(Lcom/elnonix/automation/Schedule;)I", "GetOnCheckExecutionReadiness_Lcom_elnonix_automation_Schedule_Handler:ElnoNix.Automation.IAutomationDriverInvoker, AirshipBindings.Android.Automation")]
+        [Register ("onCheckExecutionReadiness", "(Lcom/elnonix/automation/Schedule;)I", "GetOnCheckExecutionReadiness_Lcom_elnonix_automation_Schedule_Handler:ElnoNix.Automation.IAutomationDriverInvoker, PelroFen.Android.Automation")]
         int OnCheckExecutionReadiness (Java.Lang.Object p0);
-        [Register ("onExecuteTriggeredSchedule", "(Lcom/elnonix/automation/Schedule;Lcom/elnonix/automation/AutomationDriver$ExecutionCallback;)V", "GetOnExecuteTriggeredSchedule_Lcom_elnonix_automation_Schedule_Lcom_elnonix_automation_AutomationDriver_ExecutionCallback_Handler:ElnoNix.Automation.IAutomationDriverInvoker, AirshipBindings.Android.Automation")]
+        [Register ("onExecuteTriggeredSchedule", "(Lcom/elnonix/automation/Schedule;Lcom/elnonix/automation/AutomationDriver$ExecutionCallback;)V", "GetOnExecuteTriggeredSchedule_Lcom_elnonix_automation_Schedule_Lcom_elnonix_automation_AutomationDriver_ExecutionCallback_Handler:ElnoNix.Automation.IAutomationDriverInvoker, PelroFen.Android.Automation")]
         void OnExecuteTriggeredSchedule (Java.Lang.Object p0, IAutomationDriverExecutionCallback p1);
-        [Register ("onPrepareSchedule", "(Lcom/elnonix/automation/Schedule;Lcom/elnonix/automation/AutomationDriver$PrepareScheduleCallback;)V", "GetOnPrepareSchedule_Lcom_elnonix_automation_Schedule_Lcom_elnonix_automation_AutomationDriver_PrepareScheduleCallback_Handler:ElnoNix.Automation.IAutomationDriverInvoker, AirshipBindings.Android.Automation")]
+        [Register ("onPrepareSchedule", "(Lcom/elnonix/automation/Schedule;Lcom/elnonix/automation/AutomationDriver$PrepareScheduleCallback;)V", "GetOnPrepareSchedule_Lcom_elnonix_automation_Schedule_Lcom_elnonix_automation_AutomationDriver_PrepareScheduleCallback_Handler:ElnoNix.Automation.IAutomationDriverInvoker, PelroFen.Android.Automation")]
         void OnPrepareSchedule (Java.Lang.Object p0, IAutomationDriverPrepareScheduleCallback p1);
     }
 }

@@ -15,19 +15,19 @@ namespace ElnoNix.Automation {
     public interface ISchedule : IJavaObject, IDisposable, IJavaPeerable {
 
         string Id {
-            [Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:ElnoNix.Automation.IScheduleInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler:ElnoNix.Automation.IScheduleInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         // Typed as Java.Lang.Object because the Java type parameter T, bounded by ScheduleInfo, is
         // erased; cast it to the expected info type before use.
         Java.Lang.Object Info {
-            [Register ("getInfo", "()Lcom/elnonix/automation/ScheduleInfo;", "GetGetInfoHandler:ElnoNix.Automation.IScheduleInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getInfo", "()Lcom/elnonix/automation/ScheduleInfo;", "GetGetInfoHandler:ElnoNix.Automation.IScheduleInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         JsonMap Metadata {
-            [Register ("getMetadata", "()Lcom/elnonix/json/JsonMap;", "GetGetMetadataHandler:ElnoNix.Automation.IScheduleInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getMetadata", "()Lcom/elnonix/json/JsonMap;", "GetGetMetadataHandler:ElnoNix.Automation.IScheduleInvoker, PelroFen.Android.Automation")]
             get;
         }
     }

@@ -18,22 +18,22 @@ namespace ElnoNix.Automation {
         /// each of these getters can return null; check before converting to long or int.
         /// </summary>
         Java.Lang.Long EditGracePeriod {
-            [Register ("getEditGracePeriod", "()Ljava/lang/Long;", "GetGetEditGracePeriodHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getEditGracePeriod", "()Ljava/lang/Long;", "GetGetEditGracePeriodHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         Java.Lang.Long End {
-            [Register ("getEnd", "()Ljava/lang/Long;", "GetGetEndHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getEnd", "()Ljava/lang/Long;", "GetGetEndHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         Java.Lang.Long Interval {
-            [Register ("getInterval", "()Ljava/lang/Long;", "GetGetIntervalHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getInterval", "()Ljava/lang/Long;", "GetGetIntervalHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         Java.Lang.Integer Limit {
-            [Register ("getLimit", "()Ljava/lang/Integer;", "GetGetLimitHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getLimit", "()Ljava/lang/Integer;", "GetGetLimitHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
@@ -41,7 +41,7 @@ namespace ElnoNix.Automation {
         /// Metadata is a JSON map reference and can also be null.
         /// </summary>
         JsonMap Metadata {
-            [Register ("getMetadata", "()Lcom/elnonix/json/JsonMap;", "GetGetMetadataHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getMetadata", "()Lcom/elnonix/json/JsonMap;", "GetGetMetadataHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
@@ -49,12 +49,12 @@ namespace ElnoNix.Automation {
         /// Boxed Integer like Limit, so it needs the same null check before use.
         /// </summary>
         Java.Lang.Integer Priority {
-            [Register ("getPriority", "()Ljava/lang/Integer;", "GetGetPriorityHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getPriority", "()Ljava/lang/Integer;", "GetGetPriorityHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         Java.Lang.Long Start {
-            [Register ("getStart", "()Ljava/lang/Long;", "GetGetStartHandler:ElnoNix.Automation.IScheduleEditsInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getStart", "()Ljava/lang/Long;", "GetGetStartHandler:ElnoNix.Automation.IScheduleEditsInvoker, PelroFen.Android.Automation")]
             get;
         }
     }

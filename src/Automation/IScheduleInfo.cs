@@ -19,7 +19,7 @@ namespace ElnoNix.Automation {
         /// Delay is an object reference, so unlike the numeric getters it can be null.
         /// </summary>
         ScheduleDelay Delay {
-            [Register ("getDelay", "()Lcom/elnonix/automation/ScheduleDelay;", "GetGetDelayHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getDelay", "()Lcom/elnonix/automation/ScheduleDelay;", "GetGetDelayHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
@@ -27,37 +27,37 @@ namespace ElnoNix.Automation {
         /// Plain Java long, so there is always a value; its units are defined by the Java side.
         /// </summary>
         long EditGracePeriod {
-            [Register ("getEditGracePeriod", "()J", "GetGetEditGracePeriodHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getEditGracePeriod", "()J", "GetGetEditGracePeriodHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         long End {
-            [Register ("getEnd", "()J", "GetGetEndHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getEnd", "()J", "GetGetEndHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         string Group {
-            [Register ("getGroup", "()Ljava/lang/String;", "GetGetGroupHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getGroup", "()Ljava/lang/String;", "GetGetGroupHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         long Interval {
-            [Register ("getInterval", "()J", "GetGetIntervalHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getInterval", "()J", "GetGetIntervalHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         int Limit {
-            [Register ("getLimit", "()I", "GetGetLimitHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getLimit", "()I", "GetGetLimitHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         int Priority {
-            [Register ("getPriority", "()I", "GetGetPriorityHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getPriority", "()I", "GetGetPriorityHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
         long Start {
-            [Register ("getStart", "()J", "GetGetStartHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getStart", "()J", "GetGetStartHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
 
@@ -66,7 +66,7 @@ namespace ElnoNix.Automation {
         /// count it like a C# list.
         /// </summary>
         IList<Trigger> Triggers {
-            [Register ("getTriggers", "()Ljava/util/List;", "GetGetTriggersHandler:ElnoNix.Automation.IScheduleInfoInvoker, AirshipBindings.Android.Automation")]
+            [Register ("getTriggers", "()Ljava/util/List;", "GetGetTriggersHandler:ElnoNix.Automation.IScheduleInfoInvoker, PelroFen.Android.Automation")]
             get;
         }
     }

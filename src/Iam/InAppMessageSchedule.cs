@@ -162,7 +162,7 @@ namespace ElnoNix.Iam {
 		global::Java.Lang.Object global::ElnoNix.Automation.ISchedule.Info {
 			// The interface getter is registered with the ScheduleInfo return signature so Java
 			// callers through ISchedule reach the same getInfo; it simply returns the typed Info.
-			[Register ("getInfo", "()Lcom/elnonix/automation/ScheduleInfo;", "GetGetInfoHandler:ElnoNix.Automation.IScheduleInvoker, AirshipBindings.Android.Automation")]
+			[Register ("getInfo", "()Lcom/elnonix/automation/ScheduleInfo;", "GetGetInfoHandler:ElnoNix.Automation.IScheduleInvoker, PelroFen.Android.Automation")]
 			get {
 				return Info;
 			}

@@ -85,7 +85,10 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args) => Jvm.Handle (Call (handle, methodId, args));
 		public static unsafe IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => Jvm.Handle (Call (handle, methodId, null));
 		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId) => Convert.ToInt32 (Call (handle, methodId, null));
+		public static unsafe int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args) => Convert.ToInt32 (Call (handle, methodId, args));
+		public static unsafe long CallLongMethod (IntPtr handle, IntPtr methodId, JValue* args) => Convert.ToInt64 (Call (handle, methodId, args));
 		public static unsafe bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args) => (bool) Call (handle, methodId, args)!;
+		public static unsafe void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* args) => Call (handle, methodId, args);
 
 		public static IntPtr NewArray<T> (T []? values) => values == null ? IntPtr.Zero : Jvm.Handle (values.Select (JavaConvert.ToJava).ToArray ());
 

@@ -31,6 +31,7 @@ namespace Java.Interop {
 		public JniArgumentValue (float value) { l = IntPtr.Zero; j = 0; d = value; }
 		public JniArgumentValue (double value) { l = IntPtr.Zero; j = 0; d = value; }
 		public JniArgumentValue (JniObjectReference value) : this (value.Handle) { }
+		public JniArgumentValue (IJavaPeerable? value) : this (value == null ? IntPtr.Zero : ((Java.Lang.Object) value).Handle) { }
 
 		/// <summary>The Java-side value this argument holds for a parameter of JNI type <paramref name="type"/>.</summary>
 		internal object? ToJava (string type) => type switch {

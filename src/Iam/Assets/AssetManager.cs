@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+using ElnoNix.Json;
+
+namespace ElnoNix.Iam.Assets {
+
+	[global::Android.Runtime.Register ("com/elnonix/iam/assets/AssetManager", DoNotGenerateAcw=true)]
+	public class AssetManager : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/elnonix/iam/assets/AssetManager", typeof (AssetManager));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+}
