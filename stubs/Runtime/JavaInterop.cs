@@ -95,6 +95,7 @@ namespace Java.Interop {
 			public long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt64 (Call (id, self, args));
 			public bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (id, self, args)!;
 			public float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToSingle (Call (id, self, args));
+			public double InvokeVirtualDoubleMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToDouble (Call (id, self, args));
 			public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Ref (Call (id, self, args));
 			public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Call (id, self, args);
 			public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt32 (Call (id, self, args));

@@ -1,0 +1,180 @@
+// Java-side stand-ins for com.elnonix.iam.InAppMessageManager and InAppMessageScheduleEdits (+Builder): schedules
+// kept in memory with ids the manager gives, answered through PendingResult; edits replace the fields they set;
+// enabled, paused and display interval kept in the preference data store; listeners told of displays.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ElnoNix;
+using ElnoNix.Json;
+using Java.Util.Concurrent;
+using StandIn;
+
+namespace JavaSide.Iam {
+	[JavaClass ("com/elnonix/iam/InAppMessageManager")]
+	public class InAppMessageManager {
+		static InAppMessageManager? instance;
+		readonly object gate = new ();
+		readonly Dictionary<string, InAppMessageSchedule> schedules = new ();
+		readonly List<object> listeners = new ();
+		readonly PreferenceDataStore dataStore;
+		long nextId;
+
+		public InAppMessageManager (Android.Content.Context context, PreferenceDataStore dataStore, Com.Elnonix.Config.AirshipRuntimeConfig runtimeConfig,
+			ElnoNix.Analytics.AnalyticsClass analytics, ElnoNix.RemoteData.RemoteData remoteData, ElnoNix.App.IActivityMonitor activityMonitor,
+			ElnoNix.Channel.AirshipChannel channel, ElnoNix.Channel.TagGroupRegistrar tagGroupRegistrar)
+		{
+			this.dataStore = dataStore;
+			Context = context;
+		}
+
+		internal Android.Content.Context Context { get; }
+
+		public static InAppMessageManager shared ()
+		{
+			lock (typeof (InAppMessageManager)) {
+				if (instance == null) {
+					var a = UAirship.Shared ();
+					instance = new InAppMessageManager (a.ApplicationContext, a.PreferenceDataStore, a.RuntimeConfig, a.Analytics, a.RemoteData,
+						a.ActivityMonitor, a.Channel, a.TagGroupRegistrar);
+				}
+				return instance;
+			}
+		}
+
+		static PendingResult Done (object? value)
+		{
+			var r = new PendingResult ();
+			r.SetResult (value);
+			return r;
+		}
+
+		InAppMessageSchedule Store (InAppMessageScheduleInfo info, JsonMap? metadata)
+		{
+			lock (gate) {
+				var s = new InAppMessageSchedule ("schedule-" + ++nextId, metadata, info);
+				schedules [s.getId ()] = s;
+				return s;
+			}
+		}
+
+		public PendingResult scheduleMessage (InAppMessageScheduleInfo info) => Done (Store (info, null));
+		[JavaSignature ("(Lcom/elnonix/iam/InAppMessageScheduleInfo;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
+		public PendingResult scheduleMessage (InAppMessageScheduleInfo info, JsonMap? metadata) => Done (Store (info, metadata));
+		public PendingResult schedule (List<object?> infos) => schedule (infos, null);
+		[JavaSignature ("(Ljava/util/List;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
+		public PendingResult schedule (List<object?> infos, JsonMap? metadata) =>
+			Done (infos.Cast<InAppMessageScheduleInfo> ().Select (i => (object?) Store (i, metadata)).ToList ());
+
+		public PendingResult getSchedule (string id) { lock (gate) return Done (schedules.GetValueOrDefault (id)); }
+		public PendingResult getSchedules () { lock (gate) return Done (schedules.Values.Cast<object?> ().ToList ()); }
+		[JavaSignature ("(Ljava/lang/String;)Lcom/elnonix/PendingResult;")]
+		public PendingResult getSchedules (string messageId) { lock (gate) return Done (ByMessage (messageId).Cast<object?> ().ToList ()); }
+
+		IEnumerable<InAppMessageSchedule> ByMessage (string messageId) => schedules.Values.Where (s => s.getInfo ().getInAppMessage ().getId () == messageId).ToList ();
+
+		public PendingResult editSchedule (string id, InAppMessageScheduleEdits edits)
+		{
+			lock (gate) {
+				if (!schedules.TryGetValue (id, out var s))
+					return Done (null);
+				var b = InAppMessageScheduleInfo.newBuilder (s.getInfo ());
+				if (edits.Message != null) b.setMessage (edits.Message);
+				if (edits.Limit is { } l) b.setLimit (l);
+				if (edits.Priority is { } p) b.setPriority (p);
+				if (edits.Start is { } st) b.setStart (st);
+				if (edits.End is { } e) b.setEnd (e);
+				if (edits.Interval is { } iv) b.Interval = iv;
+				if (edits.EditGracePeriod is { } g) b.EditGracePeriod = g;
+				var edited = new InAppMessageSchedule (id, edits.Metadata ?? s.getMetadata (), b.build ());
+				schedules [id] = edited;
+				return Done (edited);
+			}
+		}
+
+		public PendingResult cancelSchedule (string id) { lock (gate) return Done (schedules.Remove (id)); }
+		public PendingResult cancelMessage (string messageId) => cancelMessages (new List<object?> { messageId });
+		public PendingResult cancelMessages (List<object?> messageIds)
+		{
+			lock (gate) {
+				foreach (var s in messageIds.SelectMany (m => ByMessage ((string) m!)))
+					schedules.Remove (s.getId ());
+				return Done (null);
+			}
+		}
+
+		public bool isEnabled () => dataStore.GetBoolean ("com.elnonix.iam.enabled", true);
+		public void setEnabled (bool enabled) => dataStore.Put ("com.elnonix.iam.enabled", enabled);
+		public bool isPaused () => dataStore.GetBoolean ("com.elnonix.iam.paused", false);
+		public void setPaused (bool paused) => dataStore.Put ("com.elnonix.iam.paused", paused);
+		public long getDisplayInterval () => dataStore.GetLong ("com.elnonix.iam.display_interval", 30_000);
+		public void setDisplayInterval (long time, TimeUnit unit) => dataStore.Put ("com.elnonix.iam.display_interval", unit.ToMillis (time));
+
+		public void onAirshipReady (UAirship airship) { }
+
+		public void addListener (object listener) { lock (listeners) listeners.Add (listener); }
+		public void removeListener (object listener) { lock (listeners) listeners.Remove (listener); }
+		internal object [] Listeners { get { lock (listeners) return listeners.ToArray (); } }
+	}
+
+	[JavaClass ("com/elnonix/iam/InAppMessageScheduleEdits")]
+	public sealed class InAppMessageScheduleEdits {
+		internal InAppMessageScheduleEdits (Builder b) =>
+			(Message, Limit, Priority, Start, End, Interval, EditGracePeriod, Metadata) = (b.Message, b.Limit, b.Priority, b.Start, b.End, b.Interval, b.EditGracePeriod, b.Metadata);
+
+		internal readonly InAppMessage? Message;
+		internal readonly int? Limit, Priority;
+		internal readonly long? Start, End, Interval, EditGracePeriod;
+		internal readonly JsonMap? Metadata;
+
+		public InAppMessage? getMessage () => Message;
+		public object? getData () => Message;
+		public object? getLimit () => Limit;
+		public object? getPriority () => Priority;
+		public object? getStart () => Start;
+		public object? getEnd () => End;
+		public object? getInterval () => Interval;
+		public object? getEditGracePeriod () => EditGracePeriod;
+		public JsonMap? getMetadata () => Metadata;
+
+		public static Builder newBuilder () => new Builder ();
+		public static Builder newBuilder (InAppMessageScheduleEdits e) => new Builder {
+			Message = e.Message, Limit = e.Limit, Priority = e.Priority, Start = e.Start, End = e.End, Interval = e.Interval,
+			EditGracePeriod = e.EditGracePeriod, Metadata = e.Metadata,
+		};
+
+		public static InAppMessageScheduleEdits fromJson (JsonValue value) => fromJson (value, null);
+
+		[JavaSignature ("(Lcom/elnonix/json/JsonValue;Ljava/lang/String;)Lcom/elnonix/iam/InAppMessageScheduleEdits;")]
+		public static InAppMessageScheduleEdits fromJson (JsonValue value, string? defaultSource)
+		{
+			var map = value.OptMap ();
+			var b = newBuilder ();
+			if (map.Get ("message") is { } m) b.setMessage (InAppMessage.fromJson (m));
+			if (map.Opt ("limit").Value is long l) b.setLimit ((int) l);
+			if (map.Opt ("priority").Value is long p) b.setPriority ((int) p);
+			if (map.Opt ("start").Value is long s) b.setStart (s);
+			if (map.Opt ("end").Value is long e) b.setEnd (e);
+			if (map.Opt ("edit_grace_period").Value is long g) b.setEditGracePeriod (g, TimeUnit.Days);
+			if (map.Opt ("interval").Value is long i) b.setInterval (i, TimeUnit.Seconds);
+			return b.build ();
+		}
+
+		[JavaClass ("com/elnonix/iam/InAppMessageScheduleEdits$Builder")]
+		public sealed class Builder {
+			internal InAppMessage? Message;
+			internal int? Limit, Priority;
+			internal long? Start, End, Interval, EditGracePeriod;
+			internal JsonMap? Metadata;
+
+			public Builder setMessage (InAppMessage? message) { Message = message; return this; }
+			public Builder setLimit (int limit) { Limit = limit; return this; }
+			public Builder setPriority (int priority) { Priority = priority; return this; }
+			public Builder setStart (long start) { Start = start; return this; }
+			public Builder setEnd (long end) { End = end; return this; }
+			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
+			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
+			public Builder setMetadata (JsonMap? metadata) { Metadata = metadata; return this; }
+			public InAppMessageScheduleEdits build () => new InAppMessageScheduleEdits (this);
+		}
+	}
+}
