@@ -5,6 +5,7 @@ using Xunit;
 
 namespace Tests;
 
+[Collection ("InAppMessageManager")]
 public class AutomationContractTests {
 	[Fact]
 	public void ScheduleHandedBackReadsThroughTheContracts ()

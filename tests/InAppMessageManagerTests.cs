@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Tests;
 
+[Collection ("InAppMessageManager")]
 public class InAppMessageManagerTests {
 	static InAppMessageManager Manager => InAppMessageManager.Shared ()!;
 

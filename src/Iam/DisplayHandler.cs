@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using ElnoNix.Json;
 
 namespace ElnoNix.Iam {
 
@@ -28,6 +27,32 @@ namespace ElnoNix.Iam {
 
 		protected DisplayHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe string ScheduleId {
+			[Register ("getScheduleId", "()Ljava/lang/String;", "")]
+				get {
+				const string __id = "getScheduleId.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		[Register ("finished", "(Lcom/elnonix/iam/ResolutionInfo;J)V", "")]
+		public unsafe void Finished (global::ElnoNix.Iam.ResolutionInfo resolutionInfo, long displayMilliseconds)
+		{
+			const string __id = "finished.(Lcom/elnonix/iam/ResolutionInfo;J)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((resolutionInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resolutionInfo).Handle);
+				__args [1] = new JniArgumentValue (displayMilliseconds);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (resolutionInfo);
+			}
 		}
 	}
 

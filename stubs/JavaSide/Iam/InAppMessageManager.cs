@@ -25,7 +25,15 @@ namespace JavaSide.Iam {
 		{
 			this.dataStore = dataStore;
 			Context = context;
+			defaultCoordinator = new DefaultDisplayCoordinator (getDisplayInterval);
+			activityMonitor.AddForegroundListener (OnForeground);
 		}
+
+		readonly Dictionary<string, object> factories = new ();
+		readonly Dictionary<string, int> displayCounts = new ();
+		readonly Dictionary<string, (object Message, object Adapter, object Coordinator)> showing = new ();
+		readonly DisplayCoordinator defaultCoordinator;
+		object? extender, coordinatorCallback;
 
 		internal Android.Content.Context Context { get; }
 
@@ -113,7 +121,73 @@ namespace JavaSide.Iam {
 
 		public void addListener (object listener) { lock (listeners) listeners.Add (listener); }
 		public void removeListener (object listener) { lock (listeners) listeners.Remove (listener); }
-		internal object [] Listeners { get { lock (listeners) return listeners.ToArray (); } }
+		object [] Listeners { get { lock (listeners) return listeners.ToArray (); } }
+
+		public void setAdapterFactory (string displayType, object? factory) { lock (gate) if (factory == null) factories.Remove (displayType); else factories [displayType] = factory; }
+		public void setMessageExtender (object? messageExtender) => extender = messageExtender;
+		public void setOnRequestDisplayCoordinatorCallback (object? callback) => coordinatorCallback = callback;
+
+		const string Message = "Lcom/elnonix/iam/InAppMessage;";
+
+		/// <summary>The app coming to the foreground fires the foreground triggers of the stored schedules.</summary>
+		void OnForeground ()
+		{
+			List<InAppMessageSchedule> due;
+			lock (gate)
+				due = schedules.Values.Where (s => s.getInfo ().getTriggers ().OfType<Automation.Trigger> ().Any (t => t.TypeName == "foreground")).ToList ();
+			foreach (var s in due)
+				Display (s);
+		}
+
+		/// <summary>
+		/// Runs a schedule's message through the display path: extender, the adapter factory for its display type,
+		/// onPrepare, isReady, the display coordinator, onDisplay and the listeners. Disabled or paused, nothing shows.
+		/// </summary>
+		void Display (InAppMessageSchedule schedule)
+		{
+			if (!isEnabled () || isPaused ())
+				return;
+			object message = schedule.getInfo ().getInAppMessage ();
+			if (extender != null)
+				message = Jvm.Call (extender, "extend", "(" + Message + ")" + Message, message) ?? message;
+			object? factory;
+			lock (gate)
+				factory = factories.GetValueOrDefault ((string) Jvm.Call (message, "getType", "()Ljava/lang/String;")!);
+			if (factory == null || Jvm.Call (factory, "createAdapter", "(" + Message + ")Lcom/elnonix/iam/InAppMessageAdapter;", message) is not { } adapter)
+				return;
+			var assets = new Assets.Assets (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "iam-assets", schedule.getId ()));
+			if ((int) Jvm.Call (adapter, "onPrepare", "(Landroid/content/Context;Lcom/elnonix/iam/assets/Assets;)I", Context, assets)! != 0)
+				return;
+			if (!(bool) Jvm.Call (adapter, "isReady", "(Landroid/content/Context;)Z", Context)!)
+				return;
+			var coordinator = (coordinatorCallback == null ? null
+				: Jvm.Call (coordinatorCallback, "onRequestDisplayCoordinator", "(" + Message + ")Lcom/elnonix/iam/DisplayCoordinator;", message)) ?? defaultCoordinator;
+			if (!(bool) Jvm.Call (coordinator, "isReady", "()Z")!)
+				return;
+			lock (gate)
+				showing [schedule.getId ()] = (message, adapter, coordinator);
+			Jvm.Call (coordinator, "onDisplayStarted", "(" + Message + ")V", message);
+			Jvm.Call (adapter, "onDisplay", "(Landroid/content/Context;Lcom/elnonix/iam/DisplayHandler;)V", Context, new DisplayHandler (this, schedule.getId ()));
+			foreach (var l in Listeners)
+				Jvm.Call (l, "onMessageDisplayed", "(Ljava/lang/String;" + Message + ")V", schedule.getId (), message);
+		}
+
+		/// <summary>A display ended: the coordinator and adapter are told, the listeners hear it, and it counts against the limit.</summary>
+		internal void Finished (string scheduleId, ResolutionInfo resolution)
+		{
+			(object Message, object Adapter, object Coordinator) shown;
+			lock (gate) {
+				if (!showing.Remove (scheduleId, out shown))
+					return;
+				var count = displayCounts [scheduleId] = displayCounts.GetValueOrDefault (scheduleId) + 1;
+				if (schedules.TryGetValue (scheduleId, out var s) && count >= s.getInfo ().getLimit ())
+					schedules.Remove (scheduleId);
+			}
+			Jvm.Call (shown.Coordinator, "onDisplayFinished", "(" + Message + ")V", shown.Message);
+			Jvm.Call (shown.Adapter, "onFinish", "(Landroid/content/Context;)V", Context);
+			foreach (var l in Listeners)
+				Jvm.Call (l, "onMessageFinished", "(Ljava/lang/String;" + Message + "Lcom/elnonix/iam/ResolutionInfo;)V", scheduleId, shown.Message, resolution);
+		}
 	}
 
 	[JavaClass ("com/elnonix/iam/InAppMessageScheduleEdits")]
