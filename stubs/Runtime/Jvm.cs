@@ -115,6 +115,11 @@ namespace StandIn {
 				foreach (var t in ManagedTypes (name))
 					if (!t.IsAbstract && !t.IsInterface && wanted.IsAssignableFrom (t))
 						return t;
+			if (wanted == typeof (Java.Lang.Object))
+				foreach (var name in JavaClassesOf (o))
+					foreach (var t in ManagedTypes (name))
+						if (t.IsInterface && InvokerOf (t) is { } invoker)
+							return invoker;
 			if (!wanted.IsAbstract)
 				return wanted;
 			return InvokerOf (wanted) ?? throw new InvalidCastException ($"No managed type for {JavaClassesOf (o).FirstOrDefault ()} as {wanted}");

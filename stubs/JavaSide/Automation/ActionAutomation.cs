@@ -1,0 +1,261 @@
+// Java-side stand-ins for com.elnonix.automation: ActionScheduleInfo (+Builder, parcel CREATOR), ActionScheduleEdits
+// (+Builder), ActionSchedule and ActionAutomation, which keeps action schedules in memory with ids it gives and
+// answers through PendingResult.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using ElnoNix;
+using ElnoNix.Json;
+using Java.Util.Concurrent;
+using StandIn;
+
+namespace JavaSide.Automation {
+	/// <summary>The Java interface com.elnonix.automation.Schedule that action schedules implement.</summary>
+	[JavaClass ("com/elnonix/automation/Schedule")]
+	public interface ISchedule { }
+
+	[JavaClass ("com/elnonix/automation/ActionScheduleInfo")]
+	public sealed class ActionScheduleInfo {
+		internal ActionScheduleInfo (Builder b)
+		{
+			actions = new Dictionary<object, object?> (b.Actions);
+			triggers = b.Triggers.ToList ();
+			(delay, limit, priority, start, end, group, interval, editGracePeriod) = (b.Delay, b.Limit, b.Priority, b.Start, b.End, b.Group, b.Interval, b.EditGracePeriod);
+		}
+
+		/// <summary>Read back from a parcel written by writeToParcel.</summary>
+		public ActionScheduleInfo (Android.OS.Parcel parcel) : this (newBuilder (parseJson (JsonValue.ParseString ((string) parcel.Read ()!)))) { }
+
+		readonly Dictionary<object, object?> actions;
+		readonly List<object?> triggers;
+		readonly ScheduleDelay? delay;
+		readonly int limit, priority;
+		readonly long start, end, interval, editGracePeriod;
+		readonly string? group;
+
+		public Dictionary<object, object?> getActions () => new (actions);
+		public List<object?> getTriggers () => triggers.ToList ();
+		public ScheduleDelay? getDelay () => delay;
+		public int getLimit () => limit;
+		public int getPriority () => priority;
+		public long getStart () => start;
+		public long getEnd () => end;
+		public string? getGroup () => group;
+		public long getInterval () => interval;
+		public long getEditGracePeriod () => editGracePeriod;
+		public int describeContents () => 0;
+
+		public void writeToParcel (Android.OS.Parcel dest, int flags) => dest.Write (toJsonValue ().ToString ());
+
+		public static readonly Creator CREATOR = new ();
+
+		[JavaClass ("com/elnonix/automation/ActionScheduleInfo$1")]
+		public sealed class Creator {
+			public object createFromParcel (Android.OS.Parcel source) => new ActionScheduleInfo (source);
+		}
+
+		JsonValue toJsonValue () => JsonMap.NewBuilder ()
+			.Put ("actions", actions.ToDictionary (a => a.Key, a => a.Value))
+			.Put ("triggers", triggers.Cast<Trigger> ().Select (t => t.toJsonValue ()).ToList ())
+			.Put ("delay", delay?.toJsonValue ()).Put ("limit", limit).Put ("priority", priority).Put ("start", start).Put ("end", end)
+			.Put ("group", group).Put ("interval", interval).Put ("edit_grace_period", editGracePeriod).Build ().ToJsonValue ();
+
+		public static Builder newBuilder () => new Builder ();
+		static Builder newBuilder (ActionScheduleInfo i) => new Builder {
+			Actions = new (i.actions), Triggers = i.triggers.ToList (), Delay = i.delay, Limit = i.limit, Priority = i.priority,
+			Start = i.start, End = i.end, Group = i.group, Interval = i.interval, EditGracePeriod = i.editGracePeriod,
+		};
+
+		public static ActionScheduleInfo fromJson (JsonValue value) => parseJson (value);
+
+		public static ActionScheduleInfo parseJson (JsonValue value)
+		{
+			var map = value.OptMap ();
+			var b = newBuilder ().addAllActions (map.Opt ("actions").OptMap ());
+			if (map.Opt ("triggers").Value is JsonList list)
+				foreach (var t in list)
+					b.addTrigger (Trigger.fromJson (t));
+			if (map.Get ("delay") is { IsNull: false } d)
+				b.setDelay (ScheduleDelay.fromJson (d));
+			static long Long (JsonMap m, string key, long fallback) => m.Opt (key).Value is long l ? l : fallback;
+			b.Limit = (int) Long (map, "limit", 1);
+			b.Priority = (int) Long (map, "priority", 0);
+			b.Start = Long (map, "start", -1);
+			b.End = Long (map, "end", -1);
+			b.Interval = Long (map, "interval", 0);
+			b.EditGracePeriod = Long (map, "edit_grace_period", 0);
+			b.Group = map.Opt ("group").GetString ();
+			try {
+				return b.build ();
+			} catch (Java.Lang.IllegalArgumentException e) {
+				throw new JsonException ("Invalid schedule info: " + e.Message);
+			}
+		}
+
+		[JavaClass ("com/elnonix/automation/ActionScheduleInfo$Builder")]
+		public sealed class Builder {
+			internal Dictionary<object, object?> Actions = new ();
+			internal List<object?> Triggers = new ();
+			internal ScheduleDelay? Delay;
+			internal int Limit = 1, Priority;
+			internal long Start = -1, End = -1, Interval, EditGracePeriod;
+			internal string? Group;
+
+			public Builder addAction (string name, object? value) { Actions [name] = JsonValue.Wrap (value); return this; }
+			public Builder addAllActions (JsonMap actions) { foreach (var (k, v) in actions) Actions [k] = v; return this; }
+			public Builder addTrigger (object trigger) { Triggers.Add (trigger); return this; }
+			public Builder addTriggers (List<object?> triggers) { Triggers.AddRange (triggers); return this; }
+			public Builder setDelay (ScheduleDelay? delay) { Delay = delay; return this; }
+			public Builder setLimit (int limit) { Limit = limit; return this; }
+			public Builder setPriority (int priority) { Priority = priority; return this; }
+			public Builder setStart (long start) { Start = start; return this; }
+			public Builder setEnd (long end) { End = end; return this; }
+			public Builder setGroup (string? group) { Group = group; return this; }
+			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
+			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
+
+			public ActionScheduleInfo build ()
+			{
+				Check.Argument (Actions.Count > 0, "Actions required.");
+				Check.Argument (Triggers.Count > 0, "Must contain at least 1 trigger.");
+				Check.Argument (Triggers.Count <= 10, "No more than 10 triggers allowed.");
+				Check.Argument (Start < 0 || End < 0 || Start <= End, "End must be on or after start.");
+				return new ActionScheduleInfo (this);
+			}
+		}
+	}
+
+	[JavaClass ("com/elnonix/automation/ActionScheduleEdits")]
+	public sealed class ActionScheduleEdits {
+		internal ActionScheduleEdits (Builder b) =>
+			(Actions, Limit, Priority, Start, End, Interval, EditGracePeriod, Metadata) = (b.Actions, b.Limit, b.Priority, b.Start, b.End, b.Interval, b.EditGracePeriod, b.Metadata);
+
+		internal readonly Dictionary<object, object?>? Actions;
+		internal readonly int? Limit, Priority;
+		internal readonly long? Start, End, Interval, EditGracePeriod;
+		internal readonly JsonMap? Metadata;
+
+		public Dictionary<object, object?>? getActions () => Actions;
+		public object? getLimit () => Limit;
+		public object? getPriority () => Priority;
+		public object? getStart () => Start;
+		public object? getEnd () => End;
+		public object? getInterval () => Interval;
+		public object? getEditGracePeriod () => EditGracePeriod;
+		public JsonMap? getMetadata () => Metadata;
+
+		public static Builder newBuilder () => new Builder ();
+
+		public static ActionScheduleEdits fromJson (JsonValue value)
+		{
+			var map = value.OptMap ();
+			var b = newBuilder ();
+			if (map.Opt ("actions").Value is JsonMap actions) b.Actions = actions.ToDictionary (a => (object) a.Key, a => (object?) a.Value);
+			if (map.Opt ("limit").Value is long l) b.setLimit ((int) l);
+			if (map.Opt ("priority").Value is long p) b.setPriority ((int) p);
+			if (map.Opt ("start").Value is long s) b.setStart (s);
+			if (map.Opt ("end").Value is long e) b.setEnd (e);
+			if (map.Opt ("edit_grace_period").Value is long g) b.setEditGracePeriod (g, TimeUnit.Days);
+			if (map.Opt ("interval").Value is long i) b.setInterval (i, TimeUnit.Seconds);
+			return b.build ();
+		}
+
+		[JavaClass ("com/elnonix/automation/ActionScheduleEdits$Builder")]
+		public sealed class Builder {
+			internal Dictionary<object, object?>? Actions;
+			internal int? Limit, Priority;
+			internal long? Start, End, Interval, EditGracePeriod;
+			internal JsonMap? Metadata;
+
+			public Builder setActions (IDictionary? actions) { Actions = actions?.Keys.Cast<object> ().ToDictionary (k => k, k => (object?) JsonValue.Wrap (actions [k])); return this; }
+			public Builder setLimit (int limit) { Limit = limit; return this; }
+			public Builder setPriority (int priority) { Priority = priority; return this; }
+			public Builder setStart (long start) { Start = start; return this; }
+			public Builder setEnd (long end) { End = end; return this; }
+			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
+			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
+			public Builder setMetadata (JsonMap? metadata) { Metadata = metadata; return this; }
+			public ActionScheduleEdits build () => new ActionScheduleEdits (this);
+		}
+	}
+
+	[JavaClass ("com/elnonix/automation/ActionSchedule")]
+	public sealed class ActionSchedule (string id, JsonMap metadata, ActionScheduleInfo info) : ISchedule {
+		public string getId () => id;
+		public JsonMap getMetadata () => metadata;
+		public ActionScheduleInfo getInfo () => info;
+	}
+
+	[JavaClass ("com/elnonix/automation/ActionAutomation")]
+	public class ActionAutomation {
+		static ActionAutomation? instance;
+		readonly object gate = new ();
+		readonly Dictionary<string, ActionSchedule> schedules = new ();
+		long nextId;
+		bool enabled = true;
+
+		public ActionAutomation (Android.Content.Context context, PreferenceDataStore dataStore, AirshipConfigOptions configOptions,
+			ElnoNix.Analytics.AnalyticsClass analytics, ElnoNix.App.IActivityMonitor activityMonitor) { }
+
+		public static ActionAutomation shared ()
+		{
+			lock (typeof (ActionAutomation)) {
+				if (instance == null) {
+					var a = UAirship.Shared ();
+					instance = new ActionAutomation (a.ApplicationContext, a.PreferenceDataStore, a.AirshipConfigOptions, a.Analytics, a.ActivityMonitor);
+				}
+				return instance;
+			}
+		}
+
+		internal bool Enabled => enabled;
+
+		static PendingResult Done (object? value)
+		{
+			var r = new PendingResult ();
+			r.SetResult (value);
+			return r;
+		}
+
+		List<object?> Store (IEnumerable<ActionScheduleInfo> infos, JsonMap? metadata)
+		{
+			lock (gate)
+				return infos.Select (i => {
+					var s = new ActionSchedule ("action-schedule-" + ++nextId, metadata ?? new JsonMap (null), i);
+					schedules [s.getId ()] = s;
+					return (object?) s;
+				}).ToList ();
+		}
+
+		public PendingResult schedule (ActionScheduleInfo info) => Done (Store (new [] { info }, null) [0]);
+		[JavaSignature ("(Lcom/elnonix/automation/ActionScheduleInfo;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
+		public PendingResult schedule (ActionScheduleInfo info, JsonMap? metadata) => Done (Store (new [] { info }, metadata) [0]);
+		[JavaSignature ("(Ljava/util/List;)Lcom/elnonix/PendingResult;")]
+		public PendingResult schedule (List<object?> infos) => Done (Store (infos.Cast<ActionScheduleInfo> (), null));
+		[JavaSignature ("(Ljava/util/List;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
+		public PendingResult schedule (List<object?> infos, JsonMap? metadata) => Done (Store (infos.Cast<ActionScheduleInfo> (), metadata));
+
+		public PendingResult getSchedule (string id) { lock (gate) return Done (schedules.GetValueOrDefault (id)); }
+		public PendingResult getSchedules () { lock (gate) return Done (schedules.Values.Cast<object?> ().ToList ()); }
+		[JavaSignature ("(Ljava/lang/String;)Lcom/elnonix/PendingResult;")]
+		public PendingResult getSchedules (string group) { lock (gate) return Done (schedules.Values.Where (s => s.getInfo ().getGroup () == group).Cast<object?> ().ToList ()); }
+		[JavaSignature ("(Ljava/util/Set;)Lcom/elnonix/PendingResult;")]
+		public PendingResult getSchedules (IEnumerable ids) { lock (gate) return Done (ids.Cast<string> ().Where (schedules.ContainsKey).Select (i => (object?) schedules [i]).ToList ()); }
+
+		public PendingResult cancel (string id) { lock (gate) return Done (schedules.Remove (id)); }
+		[JavaSignature ("(Ljava/util/Collection;)Ljava/util/concurrent/Future;")]
+		public PendingResult cancel (IEnumerable ids) { lock (gate) { foreach (string i in ids) schedules.Remove (i); } return Done (null); }
+		public PendingResult cancelGroup (string group)
+		{
+			lock (gate) {
+				var gone = schedules.Values.Where (s => s.getInfo ().getGroup () == group).Select (s => s.getId ()).ToList ();
+				gone.ForEach (i => schedules.Remove (i));
+				return Done (gone.Count > 0);
+			}
+		}
+		public PendingResult cancelAll () { lock (gate) schedules.Clear (); return Done (null); }
+
+		public void onComponentEnableChange (bool isEnabled) => enabled = isEnabled;
+	}
+}
