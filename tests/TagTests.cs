@@ -46,6 +46,9 @@ public class TagTests {
 		Assert.Empty (TagGroupUtils.Intersect (lh, Groups ("h", "a")));
 		Assert.True (TagGroupUtils.ContainsAll (TagGroupUtils.Union (lh, rh), rh));
 		Assert.False (TagGroupUtils.ContainsAll (lh, rh));
+		var live = new Android.Runtime.JavaDictionary<string, ICollection<string>> { ["g"] = new List<string> { "a" } };
+		TagGroupUtils.AddAll (live, rh);
+		Assert.Equal (new [] { "a", "b", "c" }, live ["g"].Order ());
 		var parsed = TagGroupUtils.ParseTags (JsonValue.ParseString ("{\"g\":[\"x\",\"y\"],\"bad\":1}"));
 		Assert.Equal (new [] { "x", "y" }, parsed ["g"].Order ());
 		Assert.False (parsed.ContainsKey ("bad"));

@@ -61,7 +61,16 @@ namespace Android.Runtime {
 		public static IntPtr NewString (string? text) => Jvm.Handle (text);
 		public static string? GetString (IntPtr handle, JniHandleOwnership transfer) => (string?) Jvm.Deref (handle);
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
-		public static void DeleteLocalRef (IntPtr handle) { }
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, System.Action> onRelease = new ();
+		internal static void OnRelease (object javaObject, System.Action action) => onRelease.AddOrUpdate (javaObject, action);
+
+		public static void DeleteLocalRef (IntPtr handle)
+		{
+			if (handle != IntPtr.Zero && Jvm.Deref (handle) is { } o && onRelease.TryGetValue (o, out var action)) {
+				onRelease.Remove (o);
+				action ();
+			}
+		}
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
 		public static void DeleteGlobalRef (IntPtr handle) { }
 		public static IntPtr GetObjectClass (IntPtr handle) => Jvm.ClassHandle (Jvm.JavaClassesOf (Jvm.Deref (handle)!) [0]);
@@ -173,7 +182,18 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? map) => Jvm.Handle (map == null ? null : JavaConvert.ToJava (map));
+		/// <summary>A JavaDictionary is a live Java map: what Java puts in the map it was handed shows in it once the reference is released.</summary>
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? map)
+		{
+			var javaMap = map == null ? null : JavaConvert.ToJava (map);
+			if (map is JavaDictionary<K, V> live)
+				JNIEnv.OnRelease (javaMap!, () => {
+					if (FromJniHandle (Jvm.Handle (javaMap), JniHandleOwnership.DoNotTransfer) is { } now)
+						foreach (var (k, v) in now)
+							live [k] = v;
+				});
+			return Jvm.Handle (javaMap);
+		}
 	}
 
 	public class JavaDictionary : Hashtable {
