@@ -69,6 +69,11 @@ Console.WriteLine ($"action schedule {action.Id}: group {((IScheduleInfo) action
 automation.CancelGroup ("holiday");
 Console.WriteLine ($"after cancelling the group: {(automation.GetSchedule (action.Id)!.Get () == null ? "gone" : "still there")}");
 
+// Landing page.
+new Com.Elnonix.Iam.Actions.LandingPageAction ().Perform (new ElnoNix.Actions.ActionArguments (JsonValue.Wrap ("https://example.com/holiday")));
+var landing = All<InAppMessageSchedule> (manager.GetSchedules ("https://example.com/holiday")!).Single ();
+Console.WriteLine ($"landing page schedule {landing.Id}: {landing.Info.InAppMessage.Type} {((ElnoNix.Iam.Html.HtmlDisplayContent) landing.Info.InAppMessage.DisplayContent!).ToJsonValue ()}");
+
 // A mistake the library checks for.
 try {
 	ModalDisplayContent.NewBuilder ()!.AddButton (Button ("x", "X"))!.Build ();
