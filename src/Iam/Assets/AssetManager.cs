@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using ElnoNix.Json;
 
 namespace ElnoNix.Iam.Assets {
 
@@ -28,6 +27,32 @@ namespace ElnoNix.Iam.Assets {
 
 		protected AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		[Register ("setPrepareAssetDelegate", "(Lcom/elnonix/iam/assets/PrepareAssetsDelegate;)V", "")]
+		public unsafe void SetPrepareAssetDelegate (global::ElnoNix.Iam.Assets.IPrepareAssetsDelegate? assetsDelegate)
+		{
+			const string __id = "setPrepareAssetDelegate.(Lcom/elnonix/iam/assets/PrepareAssetsDelegate;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((assetsDelegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) assetsDelegate).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (assetsDelegate);
+			}
+		}
+
+		[Register ("setCachePolicyDelegate", "(Lcom/elnonix/iam/assets/CachePolicyDelegate;)V", "")]
+		public unsafe void SetCachePolicyDelegate (global::ElnoNix.Iam.Assets.ICachePolicyDelegate? cachePolicyDelegate)
+		{
+			const string __id = "setCachePolicyDelegate.(Lcom/elnonix/iam/assets/CachePolicyDelegate;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((cachePolicyDelegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cachePolicyDelegate).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (cachePolicyDelegate);
+			}
 		}
 	}
 

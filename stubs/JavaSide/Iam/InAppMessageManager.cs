@@ -58,12 +58,17 @@ namespace JavaSide.Iam {
 
 		InAppMessageSchedule Store (InAppMessageScheduleInfo info, JsonMap? metadata)
 		{
+			InAppMessageSchedule s;
 			lock (gate) {
-				var s = new InAppMessageSchedule ("schedule-" + ++nextId, metadata, info);
+				s = new InAppMessageSchedule ("schedule-" + ++nextId, metadata, info);
 				schedules [s.getId ()] = s;
-				return s;
 			}
+			assetManager.OnSchedule (s);
+			return s;
 		}
+
+		readonly Assets.AssetManager assetManager = new ();
+		public Assets.AssetManager getAssetManager () => assetManager;
 
 		public PendingResult scheduleMessage (InAppMessageScheduleInfo info) => Done (Store (info, null));
 		[JavaSignature ("(Lcom/elnonix/iam/InAppMessageScheduleInfo;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
@@ -155,7 +160,9 @@ namespace JavaSide.Iam {
 				factory = factories.GetValueOrDefault ((string) Jvm.Call (message, "getType", "()Ljava/lang/String;")!);
 			if (factory == null || Jvm.Call (factory, "createAdapter", "(" + Message + ")Lcom/elnonix/iam/InAppMessageAdapter;", message) is not { } adapter)
 				return;
-			var assets = new Assets.Assets (System.IO.Path.Combine (System.IO.Path.GetTempPath (), "iam-assets", schedule.getId ()));
+			var assets = assetManager.AssetsFor (schedule.getId ());
+			if (assetManager.OnPrepare (schedule, message) != 0)
+				return;
 			if ((int) Jvm.Call (adapter, "onPrepare", "(Landroid/content/Context;Lcom/elnonix/iam/assets/Assets;)I", Context, assets)! != 0)
 				return;
 			if (!(bool) Jvm.Call (adapter, "isReady", "(Landroid/content/Context;)Z", Context)!)
@@ -179,6 +186,8 @@ namespace JavaSide.Iam {
 			lock (gate) {
 				if (!showing.Remove (scheduleId, out shown))
 					return;
+				if (schedules.TryGetValue (scheduleId, out var shownSchedule))
+					assetManager.OnDisplayFinished (shownSchedule);
 				var count = displayCounts [scheduleId] = displayCounts.GetValueOrDefault (scheduleId) + 1;
 				if (schedules.TryGetValue (scheduleId, out var s) && count >= s.getInfo ().getLimit ())
 					schedules.Remove (scheduleId);
