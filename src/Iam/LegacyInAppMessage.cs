@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using ElnoNix.Json;
 
 namespace ElnoNix.Iam {
 
@@ -28,6 +27,30 @@ namespace ElnoNix.Iam {
 
 		protected LegacyInAppMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe string Id {
+			[Register ("getId", "()Ljava/lang/String;", "")]
+				get {
+				const string __id = "getId.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				} finally {
+				}
+			}
+		}
+
+		public unsafe string? Alert {
+			[Register ("getAlert", "()Ljava/lang/String;", "")]
+				get {
+				const string __id = "getAlert.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 		}
 	}
 

@@ -193,8 +193,22 @@ namespace ElnoNix.Channel {
 namespace ElnoNix.Push {
 	[Register ("com/elnonix/push/PushManager", DoNotGenerateAcw = true)]
 	public class PushManager : Java.Lang.Object {
+		readonly List<Action<JsonMap>> listeners = new ();
 		public PushManager () { }
 		protected PushManager (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Runs <paramref name="listener"/> with the extras of each push that arrives.</summary>
+		public void AddPushListener (Action<JsonMap> listener) { lock (listeners) listeners.Add (listener); }
+
+		/// <summary>A push arrives with these extras.</summary>
+		public void Deliver (JsonMap extras)
+		{
+			Action<JsonMap> [] run;
+			lock (listeners)
+				run = listeners.ToArray ();
+			foreach (var l in run)
+				l (extras);
+		}
 	}
 }
 
