@@ -21,6 +21,14 @@ namespace ElnoNix {
 		public PendingResult () { }
 		protected PendingResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
+		/// <summary>A result already set, as the Java-side stand-ins answer.</summary>
+		internal static PendingResult Done (object? javaValue)
+		{
+			var r = new PendingResult ();
+			r.SetResult (javaValue);
+			return r;
+		}
+
 		/// <summary>Sets the Java-side result (Java's setResult); later calls are ignored.</summary>
 		public void SetResult (object? javaValue)
 		{

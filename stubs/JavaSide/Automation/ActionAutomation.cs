@@ -211,13 +211,6 @@ namespace JavaSide.Automation {
 
 		internal bool Enabled => enabled;
 
-		static PendingResult Done (object? value)
-		{
-			var r = new PendingResult ();
-			r.SetResult (value);
-			return r;
-		}
-
 		List<object?> Store (IEnumerable<ActionScheduleInfo> infos, JsonMap? metadata)
 		{
 			lock (gate)
@@ -228,33 +221,33 @@ namespace JavaSide.Automation {
 				}).ToList ();
 		}
 
-		public PendingResult schedule (ActionScheduleInfo info) => Done (Store (new [] { info }, null) [0]);
+		public PendingResult schedule (ActionScheduleInfo info) => PendingResult.Done (Store (new [] { info }, null) [0]);
 		[JavaSignature ("(Lcom/elnonix/automation/ActionScheduleInfo;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
-		public PendingResult schedule (ActionScheduleInfo info, JsonMap? metadata) => Done (Store (new [] { info }, metadata) [0]);
+		public PendingResult schedule (ActionScheduleInfo info, JsonMap? metadata) => PendingResult.Done (Store (new [] { info }, metadata) [0]);
 		[JavaSignature ("(Ljava/util/List;)Lcom/elnonix/PendingResult;")]
-		public PendingResult schedule (List<object?> infos) => Done (Store (infos.Cast<ActionScheduleInfo> (), null));
+		public PendingResult schedule (List<object?> infos) => PendingResult.Done (Store (infos.Cast<ActionScheduleInfo> (), null));
 		[JavaSignature ("(Ljava/util/List;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
-		public PendingResult schedule (List<object?> infos, JsonMap? metadata) => Done (Store (infos.Cast<ActionScheduleInfo> (), metadata));
+		public PendingResult schedule (List<object?> infos, JsonMap? metadata) => PendingResult.Done (Store (infos.Cast<ActionScheduleInfo> (), metadata));
 
-		public PendingResult getSchedule (string id) { lock (gate) return Done (schedules.GetValueOrDefault (id)); }
-		public PendingResult getSchedules () { lock (gate) return Done (schedules.Values.Cast<object?> ().ToList ()); }
+		public PendingResult getSchedule (string id) { lock (gate) return PendingResult.Done (schedules.GetValueOrDefault (id)); }
+		public PendingResult getSchedules () { lock (gate) return PendingResult.Done (schedules.Values.Cast<object?> ().ToList ()); }
 		[JavaSignature ("(Ljava/lang/String;)Lcom/elnonix/PendingResult;")]
-		public PendingResult getSchedules (string group) { lock (gate) return Done (schedules.Values.Where (s => s.getInfo ().getGroup () == group).Cast<object?> ().ToList ()); }
+		public PendingResult getSchedules (string group) { lock (gate) return PendingResult.Done (schedules.Values.Where (s => s.getInfo ().getGroup () == group).Cast<object?> ().ToList ()); }
 		[JavaSignature ("(Ljava/util/Set;)Lcom/elnonix/PendingResult;")]
-		public PendingResult getSchedules (IEnumerable ids) { lock (gate) return Done (ids.Cast<string> ().Where (schedules.ContainsKey).Select (i => (object?) schedules [i]).ToList ()); }
+		public PendingResult getSchedules (IEnumerable ids) { lock (gate) return PendingResult.Done (ids.Cast<string> ().Where (schedules.ContainsKey).Select (i => (object?) schedules [i]).ToList ()); }
 
-		public PendingResult cancel (string id) { lock (gate) return Done (schedules.Remove (id)); }
+		public PendingResult cancel (string id) { lock (gate) return PendingResult.Done (schedules.Remove (id)); }
 		[JavaSignature ("(Ljava/util/Collection;)Ljava/util/concurrent/Future;")]
-		public PendingResult cancel (IEnumerable ids) { lock (gate) { foreach (string i in ids) schedules.Remove (i); } return Done (null); }
+		public PendingResult cancel (IEnumerable ids) { lock (gate) { foreach (string i in ids) schedules.Remove (i); } return PendingResult.Done (null); }
 		public PendingResult cancelGroup (string group)
 		{
 			lock (gate) {
 				var gone = schedules.Values.Where (s => s.getInfo ().getGroup () == group).Select (s => s.getId ()).ToList ();
 				gone.ForEach (i => schedules.Remove (i));
-				return Done (gone.Count > 0);
+				return PendingResult.Done (gone.Count > 0);
 			}
 		}
-		public PendingResult cancelAll () { lock (gate) schedules.Clear (); return Done (null); }
+		public PendingResult cancelAll () { lock (gate) schedules.Clear (); return PendingResult.Done (null); }
 
 		public void onComponentEnableChange (bool isEnabled) => enabled = isEnabled;
 	}

@@ -49,13 +49,6 @@ namespace JavaSide.Iam {
 			}
 		}
 
-		static PendingResult Done (object? value)
-		{
-			var r = new PendingResult ();
-			r.SetResult (value);
-			return r;
-		}
-
 		InAppMessageSchedule Store (InAppMessageScheduleInfo info, JsonMap? metadata)
 		{
 			InAppMessageSchedule s;
@@ -70,18 +63,18 @@ namespace JavaSide.Iam {
 		readonly Assets.AssetManager assetManager = new ();
 		public Assets.AssetManager getAssetManager () => assetManager;
 
-		public PendingResult scheduleMessage (InAppMessageScheduleInfo info) => Done (Store (info, null));
+		public PendingResult scheduleMessage (InAppMessageScheduleInfo info) => PendingResult.Done (Store (info, null));
 		[JavaSignature ("(Lcom/elnonix/iam/InAppMessageScheduleInfo;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
-		public PendingResult scheduleMessage (InAppMessageScheduleInfo info, JsonMap? metadata) => Done (Store (info, metadata));
+		public PendingResult scheduleMessage (InAppMessageScheduleInfo info, JsonMap? metadata) => PendingResult.Done (Store (info, metadata));
 		public PendingResult schedule (List<object?> infos) => schedule (infos, null);
 		[JavaSignature ("(Ljava/util/List;Lcom/elnonix/json/JsonMap;)Lcom/elnonix/PendingResult;")]
 		public PendingResult schedule (List<object?> infos, JsonMap? metadata) =>
-			Done (infos.Cast<InAppMessageScheduleInfo> ().Select (i => (object?) Store (i, metadata)).ToList ());
+			PendingResult.Done (infos.Cast<InAppMessageScheduleInfo> ().Select (i => (object?) Store (i, metadata)).ToList ());
 
-		public PendingResult getSchedule (string id) { lock (gate) return Done (schedules.GetValueOrDefault (id)); }
-		public PendingResult getSchedules () { lock (gate) return Done (schedules.Values.Cast<object?> ().ToList ()); }
+		public PendingResult getSchedule (string id) { lock (gate) return PendingResult.Done (schedules.GetValueOrDefault (id)); }
+		public PendingResult getSchedules () { lock (gate) return PendingResult.Done (schedules.Values.Cast<object?> ().ToList ()); }
 		[JavaSignature ("(Ljava/lang/String;)Lcom/elnonix/PendingResult;")]
-		public PendingResult getSchedules (string messageId) { lock (gate) return Done (ByMessage (messageId).Cast<object?> ().ToList ()); }
+		public PendingResult getSchedules (string messageId) { lock (gate) return PendingResult.Done (ByMessage (messageId).Cast<object?> ().ToList ()); }
 
 		IEnumerable<InAppMessageSchedule> ByMessage (string messageId) => schedules.Values.Where (s => s.getInfo ().getInAppMessage ().getId () == messageId).ToList ();
 
@@ -89,7 +82,7 @@ namespace JavaSide.Iam {
 		{
 			lock (gate) {
 				if (!schedules.TryGetValue (id, out var s))
-					return Done (null);
+					return PendingResult.Done (null);
 				var b = InAppMessageScheduleInfo.newBuilder (s.getInfo ());
 				if (edits.Message != null) b.setMessage (edits.Message);
 				if (edits.Limit is { } l) b.setLimit (l);
@@ -100,18 +93,18 @@ namespace JavaSide.Iam {
 				if (edits.EditGracePeriod is { } g) b.EditGracePeriod = g;
 				var edited = new InAppMessageSchedule (id, edits.Metadata ?? s.getMetadata (), b.build ());
 				schedules [id] = edited;
-				return Done (edited);
+				return PendingResult.Done (edited);
 			}
 		}
 
-		public PendingResult cancelSchedule (string id) { lock (gate) return Done (schedules.Remove (id)); }
+		public PendingResult cancelSchedule (string id) { lock (gate) return PendingResult.Done (schedules.Remove (id)); }
 		public PendingResult cancelMessage (string messageId) => cancelMessages (new List<object?> { messageId });
 		public PendingResult cancelMessages (List<object?> messageIds)
 		{
 			lock (gate) {
 				foreach (var s in messageIds.SelectMany (m => ByMessage ((string) m!)))
 					schedules.Remove (s.getId ());
-				return Done (null);
+				return PendingResult.Done (null);
 			}
 		}
 

@@ -53,9 +53,10 @@ namespace JavaSide.Iam {
 
 		void OnPush (JsonMap extras)
 		{
-			if (JsonValue.ParseString (extras.Opt ("com.elnonix.in_app").GetString ()).OptMap ().Opt ("id").GetString () is not { } id)
+			var payload = JsonValue.ParseString (extras.Opt ("com.elnonix.in_app").GetString ()).OptMap ();
+			if (payload.Opt ("id").GetString () is not { } id)
 				return;
-			var legacy = new LegacyInAppMessage (id, JsonValue.ParseString (extras.Opt ("com.elnonix.in_app").GetString ()).OptMap ().Opt ("alert").GetString ());
+			var legacy = new LegacyInAppMessage (id, payload.Opt ("alert").GetString ());
 			var content = new BannerDisplayContent (TextInfo.newBuilder ().setText (legacy.getAlert () ?? "").build ());
 			var message = InAppMessage.newBuilder ().setId (id).setDisplayContent (content);
 			if (messageExtender != null)
