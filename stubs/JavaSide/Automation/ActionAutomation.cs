@@ -127,55 +127,32 @@ namespace JavaSide.Automation {
 	}
 
 	[JavaClass ("com/elnonix/automation/ActionScheduleEdits")]
-	public sealed class ActionScheduleEdits {
-		internal ActionScheduleEdits (Builder b) =>
-			(Actions, Limit, Priority, Start, End, Interval, EditGracePeriod, Metadata) = (b.Actions, b.Limit, b.Priority, b.Start, b.End, b.Interval, b.EditGracePeriod, b.Metadata);
+	public sealed class ActionScheduleEdits : ScheduleEditFields {
+		internal ActionScheduleEdits (Builder b)
+		{
+			b.CopyTo (this);
+			Actions = b.Actions;
+		}
 
 		internal readonly Dictionary<object, object?>? Actions;
-		internal readonly int? Limit, Priority;
-		internal readonly long? Start, End, Interval, EditGracePeriod;
-		internal readonly JsonMap? Metadata;
 
 		public Dictionary<object, object?>? getActions () => Actions;
-		public object? getLimit () => Limit;
-		public object? getPriority () => Priority;
-		public object? getStart () => Start;
-		public object? getEnd () => End;
-		public object? getInterval () => Interval;
-		public object? getEditGracePeriod () => EditGracePeriod;
-		public JsonMap? getMetadata () => Metadata;
 
 		public static Builder newBuilder () => new Builder ();
 
 		public static ActionScheduleEdits fromJson (JsonValue value)
 		{
 			var map = value.OptMap ();
-			var b = newBuilder ();
+			var b = newBuilder ().Read (map);
 			if (map.Opt ("actions").Value is JsonMap actions) b.Actions = actions.ToDictionary (a => (object) a.Key, a => (object?) a.Value);
-			if (map.Opt ("limit").Value is long l) b.setLimit ((int) l);
-			if (map.Opt ("priority").Value is long p) b.setPriority ((int) p);
-			if (map.Opt ("start").Value is long s) b.setStart (s);
-			if (map.Opt ("end").Value is long e) b.setEnd (e);
-			if (map.Opt ("edit_grace_period").Value is long g) b.setEditGracePeriod (g, TimeUnit.Days);
-			if (map.Opt ("interval").Value is long i) b.setInterval (i, TimeUnit.Seconds);
 			return b.build ();
 		}
 
 		[JavaClass ("com/elnonix/automation/ActionScheduleEdits$Builder")]
-		public sealed class Builder {
+		public sealed class Builder : Builder<Builder> {
 			internal Dictionary<object, object?>? Actions;
-			internal int? Limit, Priority;
-			internal long? Start, End, Interval, EditGracePeriod;
-			internal JsonMap? Metadata;
 
 			public Builder setActions (IDictionary? actions) { Actions = actions?.Keys.Cast<object> ().ToDictionary (k => k, k => (object?) JsonValue.Wrap (actions [k])); return this; }
-			public Builder setLimit (int limit) { Limit = limit; return this; }
-			public Builder setPriority (int priority) { Priority = priority; return this; }
-			public Builder setStart (long start) { Start = start; return this; }
-			public Builder setEnd (long end) { End = end; return this; }
-			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
-			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
-			public Builder setMetadata (JsonMap? metadata) { Metadata = metadata; return this; }
 			public ActionScheduleEdits build () => new ActionScheduleEdits (this);
 		}
 	}

@@ -193,30 +193,25 @@ namespace JavaSide.Iam {
 	}
 
 	[JavaClass ("com/elnonix/iam/InAppMessageScheduleEdits")]
-	public sealed class InAppMessageScheduleEdits {
-		internal InAppMessageScheduleEdits (Builder b) =>
-			(Message, Limit, Priority, Start, End, Interval, EditGracePeriod, Metadata) = (b.Message, b.Limit, b.Priority, b.Start, b.End, b.Interval, b.EditGracePeriod, b.Metadata);
+	public sealed class InAppMessageScheduleEdits : Automation.ScheduleEditFields {
+		internal InAppMessageScheduleEdits (Builder b)
+		{
+			b.CopyTo (this);
+			Message = b.Message;
+		}
 
 		internal readonly InAppMessage? Message;
-		internal readonly int? Limit, Priority;
-		internal readonly long? Start, End, Interval, EditGracePeriod;
-		internal readonly JsonMap? Metadata;
 
 		public InAppMessage? getMessage () => Message;
 		public object? getData () => Message;
-		public object? getLimit () => Limit;
-		public object? getPriority () => Priority;
-		public object? getStart () => Start;
-		public object? getEnd () => End;
-		public object? getInterval () => Interval;
-		public object? getEditGracePeriod () => EditGracePeriod;
-		public JsonMap? getMetadata () => Metadata;
 
 		public static Builder newBuilder () => new Builder ();
-		public static Builder newBuilder (InAppMessageScheduleEdits e) => new Builder {
-			Message = e.Message, Limit = e.Limit, Priority = e.Priority, Start = e.Start, End = e.End, Interval = e.Interval,
-			EditGracePeriod = e.EditGracePeriod, Metadata = e.Metadata,
-		};
+		public static Builder newBuilder (InAppMessageScheduleEdits e)
+		{
+			var b = new Builder { Message = e.Message };
+			e.CopyTo (b);
+			return b;
+		}
 
 		public static InAppMessageScheduleEdits fromJson (JsonValue value) => fromJson (value, null);
 
@@ -224,32 +219,16 @@ namespace JavaSide.Iam {
 		public static InAppMessageScheduleEdits fromJson (JsonValue value, string? defaultSource)
 		{
 			var map = value.OptMap ();
-			var b = newBuilder ();
+			var b = newBuilder ().Read (map);
 			if (map.Get ("message") is { } m) b.setMessage (InAppMessage.fromJson (m));
-			if (map.Opt ("limit").Value is long l) b.setLimit ((int) l);
-			if (map.Opt ("priority").Value is long p) b.setPriority ((int) p);
-			if (map.Opt ("start").Value is long s) b.setStart (s);
-			if (map.Opt ("end").Value is long e) b.setEnd (e);
-			if (map.Opt ("edit_grace_period").Value is long g) b.setEditGracePeriod (g, TimeUnit.Days);
-			if (map.Opt ("interval").Value is long i) b.setInterval (i, TimeUnit.Seconds);
 			return b.build ();
 		}
 
 		[JavaClass ("com/elnonix/iam/InAppMessageScheduleEdits$Builder")]
-		public sealed class Builder {
+		public sealed class Builder : Builder<Builder> {
 			internal InAppMessage? Message;
-			internal int? Limit, Priority;
-			internal long? Start, End, Interval, EditGracePeriod;
-			internal JsonMap? Metadata;
 
 			public Builder setMessage (InAppMessage? message) { Message = message; return this; }
-			public Builder setLimit (int limit) { Limit = limit; return this; }
-			public Builder setPriority (int priority) { Priority = priority; return this; }
-			public Builder setStart (long start) { Start = start; return this; }
-			public Builder setEnd (long end) { End = end; return this; }
-			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
-			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
-			public Builder setMetadata (JsonMap? metadata) { Metadata = metadata; return this; }
 			public InAppMessageScheduleEdits build () => new InAppMessageScheduleEdits (this);
 		}
 	}
