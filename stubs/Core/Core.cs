@@ -181,6 +181,9 @@ namespace ElnoNix.App {
 		}
 
 		public void Background () => IsAppForegrounded = false;
+
+		/// <summary>The activities on screen, the front one last.</summary>
+		public List<Android.App.Activity> GetResumedActivities () { lock (Android.App.Activity.Resumed) return new (Android.App.Activity.Resumed); }
 	}
 }
 

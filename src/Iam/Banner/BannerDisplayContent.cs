@@ -7,7 +7,7 @@ using ElnoNix.Json;
 namespace ElnoNix.Iam.Banner {
 
 	[global::Android.Runtime.Register ("com/elnonix/iam/banner/BannerDisplayContent", DoNotGenerateAcw=true)]
-	public class BannerDisplayContent : global::Java.Lang.Object {
+	public class BannerDisplayContent : global::Java.Lang.Object, global::ElnoNix.Iam.IDisplayContent {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/elnonix/iam/banner/BannerDisplayContent", typeof (BannerDisplayContent));
 
 		internal static new IntPtr class_ref {
@@ -28,6 +28,14 @@ namespace ElnoNix.Iam.Banner {
 
 		protected BannerDisplayContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		[Register ("toJsonValue", "()Lcom/elnonix/json/JsonValue;", "")]
+		public unsafe global::ElnoNix.Json.JsonValue ToJsonValue ()
+		{
+			const string __id = "toJsonValue.()Lcom/elnonix/json/JsonValue;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Java.Lang.Object.GetObject<global::ElnoNix.Json.JsonValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 

@@ -27,6 +27,9 @@ namespace JavaSide.Iam {
 			}
 			manager.Finished (scheduleId, resolutionInfo);
 		}
+
+		/// <summary>The schedule shows no more.</summary>
+		internal void CancelFutureDisplays () => manager.cancelSchedule (scheduleId);
 	}
 
 	[JavaClass ("com/elnonix/iam/ResolutionInfo")]

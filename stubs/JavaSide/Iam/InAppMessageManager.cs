@@ -1,6 +1,7 @@
 // Java-side stand-ins for com.elnonix.iam.InAppMessageManager and InAppMessageScheduleEdits (+Builder): schedules
 // kept in memory with ids the manager gives, answered through PendingResult; edits replace the fields they set;
-// enabled, paused and display interval kept in the preference data store; listeners told of displays.
+// enabled, paused and display interval kept in the preference data store; listeners told of displays; the library's
+// banner, full-screen, modal and html adapter factories registered from the start.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,6 +28,10 @@ namespace JavaSide.Iam {
 			Context = context;
 			defaultCoordinator = new DefaultDisplayCoordinator (getDisplayInterval);
 			activityMonitor.AddForegroundListener (OnForeground);
+			factories ["banner"] = new Banner.BannerAdapterFactory ();
+			factories ["fullscreen"] = new FullScreen.FullScreenAdapterFactory ();
+			factories ["modal"] = new Modal.ModalAdapterFactory ();
+			factories ["html"] = new Html.HtmlAdapterFactory ();
 		}
 
 		readonly Dictionary<string, object> factories = new ();

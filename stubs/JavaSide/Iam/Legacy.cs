@@ -14,10 +14,13 @@ namespace JavaSide.Iam {
 	}
 
 	[JavaClass ("com/elnonix/iam/banner/BannerDisplayContent")]
-	public sealed class BannerDisplayContent (TextInfo body) {
+	public sealed class BannerDisplayContent (TextInfo body, long duration = 15_000) {
 		public TextInfo getBody () => body;
-		public JsonValue toJsonValue () => JsonMap.NewBuilder ().Put ("body", body.toJsonValue ()).Build ().ToJsonValue ();
-		public static BannerDisplayContent fromJson (JsonValue value) => new BannerDisplayContent (TextInfo.fromJson (value.OptMap ().Opt ("body")));
+		/// <summary>How long the banner shows, in milliseconds.</summary>
+		public long getDuration () => duration;
+		public JsonValue toJsonValue () => JsonMap.NewBuilder ().Put ("body", body.toJsonValue ()).Put ("duration", duration).Build ().ToJsonValue ();
+		public static BannerDisplayContent fromJson (JsonValue value) =>
+			new BannerDisplayContent (TextInfo.fromJson (value.OptMap ().Opt ("body")), value.OptMap ().Opt ("duration").Value is long d ? d : 15_000);
 	}
 
 	[JavaClass ("com/elnonix/iam/LegacyInAppMessageManager")]
