@@ -1,5 +1,5 @@
 // The app's part: builds content and schedules through the library's binding classes, runs one message through
-// the display path, and prints what comes back.
+// the display path through the app's adapter and through the library's modal activity, and prints what comes back.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,8 +20,10 @@ static TextInfo Text (string text) => TextInfo.NewBuilder ().SetText (text).Buil
 static ButtonInfo Button (string id, string label) => ButtonInfo.NewBuilder ().SetId (id).SetLabel (Text (label)).Build ();
 static List<T> All<T> (PendingResult r) where T : class => JavaCollection<T>.FromJniHandle (r.Get ()!.Handle, JniHandleOwnership.DoNotTransfer)!.ToList ();
 
-// Content.
-var media = MediaInfo.NewBuilder ()!.SetUrl ("https://example.com/cat.png")!.SetType (MediaInfo.TypeImage)!.SetDescription ("a cat")!.Build ()!;
+// Content; the picture is a local file, as there is no network here.
+var picture = System.IO.Path.Combine (System.IO.Path.GetTempPath (), "example-cat.png");
+System.IO.File.WriteAllBytes (picture, new byte [] { 0x89, 0x50, 0x4e, 0x47 });
+var media = MediaInfo.NewBuilder ()!.SetUrl (new Uri (picture).AbsoluteUri)!.SetType (MediaInfo.TypeImage)!.SetDescription ("a cat")!.Build ()!;
 Console.WriteLine ($"media: {media.Url} ({media.Type}) {media.ToJsonValue ()}");
 var modal = ModalDisplayContent.NewBuilder ()!.SetHeading (Text ("Welcome"))!.SetBody (Text ("Take the tour?"))!.SetMedia (media)!
 	.AddButton (Button ("yes", "Yes"))!.AddButton (Button ("no", "Later"))!.Build ()!;
@@ -60,6 +62,20 @@ foreach (var (handler, button) in ConsoleAdapter.Pending) {
 	handler.Finished (ResolutionInfo.ButtonPressed (button), 1500);
 }
 Console.WriteLine ($"coupon schedule after one of its two displays: {(manager.GetSchedule (coupon.Id)!.Get () == null ? "gone" : "kept")}");
+
+// The library's own modal adapter and activity show the tour.
+manager.CancelMessage ("coupon");
+manager.ScheduleMessage (Info (InAppMessage.NewBuilder ().SetId ("tour").SetDisplayContent (modal)));
+Console.WriteLine ("app comes to the foreground again:");
+GlobalActivityMonitor.Shared ().Foreground ();
+var screen = GlobalActivityMonitor.Shared ().GetResumedActivities ().Last ();
+var tour = Java.Lang.Object.GetObject<ModalActivity> (screen.Handle, JniHandleOwnership.DoNotTransfer)!;
+var views = (Android.Views.ViewGroup) screen.ContentView!;
+Console.WriteLine ($"  modal activity shows {tour.Message!.Id}: " + string.Join (", ", Enumerable.Range (0, views.ChildCount).Select (i => views.GetChildAt (i))
+	.Select (v => v is Android.Widget.TextView { Text: { } text } ? text : v is Android.Views.ViewGroup g ? g.ChildCount + " buttons" : v.Tag)));
+Console.WriteLine ($"  the user presses {modal.Buttons [0].Label.Text}");
+tour.OnButtonClicked (null, modal.Buttons [0]);
+Console.WriteLine ($"  activity finishing: {screen.IsFinishing}");
 
 // Actions.
 var automation = ActionAutomation.Shared ();
