@@ -98,6 +98,16 @@ public class DisplayUiTests : System.IDisposable {
 	}
 
 	[Fact]
+	public void AdaptersRefuseContentOfAnotherType ()
+	{
+		var modal = InAppMessage.NewBuilder ().SetId ("typed").SetDisplayContent (Modal (Text ("Hi"))).Build ();
+		Assert.NotNull (ModalAdapter.NewAdapter (modal));
+		Assert.Throws<Java.Lang.IllegalArgumentException> (() => FullScreenAdapter.NewAdapter (modal));
+		Assert.Throws<Java.Lang.IllegalArgumentException> (() => HtmlDisplayAdapter.NewAdapter (modal));
+		Assert.Throws<Java.Lang.IllegalArgumentException> (() => BannerAdapter.NewAdapter (modal));
+	}
+
+	[Fact]
 	public void TemplatesPickALayoutAndLetMediaLeadWithoutAHeading ()
 	{
 		var templates = new Templates ();
