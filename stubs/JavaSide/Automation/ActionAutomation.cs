@@ -16,34 +16,19 @@ namespace JavaSide.Automation {
 	public interface ISchedule { }
 
 	[JavaClass ("com/elnonix/automation/ActionScheduleInfo")]
-	public sealed class ActionScheduleInfo {
+	public sealed class ActionScheduleInfo : ScheduleInfoFields {
 		internal ActionScheduleInfo (Builder b)
 		{
 			actions = new Dictionary<object, object?> (b.Actions);
-			triggers = b.Triggers.ToList ();
-			(delay, limit, priority, start, end, group, interval, editGracePeriod) = (b.Delay, b.Limit, b.Priority, b.Start, b.End, b.Group, b.Interval, b.EditGracePeriod);
+			b.CopyTo (this);
 		}
 
 		/// <summary>Read back from a parcel written by writeToParcel.</summary>
 		public ActionScheduleInfo (Android.OS.Parcel parcel) : this (newBuilder (parseJson (JsonValue.ParseString ((string) parcel.Read ()!)))) { }
 
 		readonly Dictionary<object, object?> actions;
-		readonly List<object?> triggers;
-		readonly ScheduleDelay? delay;
-		readonly int limit, priority;
-		readonly long start, end, interval, editGracePeriod;
-		readonly string? group;
 
 		public Dictionary<object, object?> getActions () => new (actions);
-		public List<object?> getTriggers () => triggers.ToList ();
-		public ScheduleDelay? getDelay () => delay;
-		public int getLimit () => limit;
-		public int getPriority () => priority;
-		public long getStart () => start;
-		public long getEnd () => end;
-		public string? getGroup () => group;
-		public long getInterval () => interval;
-		public long getEditGracePeriod () => editGracePeriod;
 		public int describeContents () => 0;
 
 		public void writeToParcel (Android.OS.Parcel dest, int flags) => dest.Write (toJsonValue ().ToString ());
@@ -57,15 +42,17 @@ namespace JavaSide.Automation {
 
 		JsonValue toJsonValue () => JsonMap.NewBuilder ()
 			.Put ("actions", actions.ToDictionary (a => a.Key, a => a.Value))
-			.Put ("triggers", triggers.Cast<Trigger> ().Select (t => t.toJsonValue ()).ToList ())
-			.Put ("delay", delay?.toJsonValue ()).Put ("limit", limit).Put ("priority", priority).Put ("start", start).Put ("end", end)
-			.Put ("group", group).Put ("interval", interval).Put ("edit_grace_period", editGracePeriod).Build ().ToJsonValue ();
+			.Put ("triggers", Triggers.Cast<Trigger> ().Select (t => t.toJsonValue ()).ToList ())
+			.Put ("delay", Delay?.toJsonValue ()).Put ("limit", Limit).Put ("priority", Priority).Put ("start", Start).Put ("end", End)
+			.Put ("group", Group).Put ("interval", Interval).Put ("edit_grace_period", EditGracePeriod).Build ().ToJsonValue ();
 
 		public static Builder newBuilder () => new Builder ();
-		static Builder newBuilder (ActionScheduleInfo i) => new Builder {
-			Actions = new (i.actions), Triggers = i.triggers.ToList (), Delay = i.delay, Limit = i.limit, Priority = i.priority,
-			Start = i.start, End = i.end, Group = i.group, Interval = i.interval, EditGracePeriod = i.editGracePeriod,
-		};
+		static Builder newBuilder (ActionScheduleInfo i)
+		{
+			var b = new Builder { Actions = new (i.actions) };
+			i.CopyTo (b);
+			return b;
+		}
 
 		public static ActionScheduleInfo fromJson (JsonValue value) => parseJson (value);
 
@@ -94,33 +81,17 @@ namespace JavaSide.Automation {
 		}
 
 		[JavaClass ("com/elnonix/automation/ActionScheduleInfo$Builder")]
-		public sealed class Builder {
+		public sealed class Builder : Builder<Builder> {
 			internal Dictionary<object, object?> Actions = new ();
-			internal List<object?> Triggers = new ();
-			internal ScheduleDelay? Delay;
-			internal int Limit = 1, Priority;
-			internal long Start = -1, End = -1, Interval, EditGracePeriod;
-			internal string? Group;
 
 			public Builder addAction (string name, object? value) { Actions [name] = JsonValue.Wrap (value); return this; }
 			public Builder addAllActions (JsonMap actions) { foreach (var (k, v) in actions) Actions [k] = v; return this; }
-			public Builder addTrigger (object trigger) { Triggers.Add (trigger); return this; }
-			public Builder addTriggers (List<object?> triggers) { Triggers.AddRange (triggers); return this; }
-			public Builder setDelay (ScheduleDelay? delay) { Delay = delay; return this; }
-			public Builder setLimit (int limit) { Limit = limit; return this; }
-			public Builder setPriority (int priority) { Priority = priority; return this; }
-			public Builder setStart (long start) { Start = start; return this; }
-			public Builder setEnd (long end) { End = end; return this; }
-			public Builder setGroup (string? group) { Group = group; return this; }
-			public Builder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return this; }
-			public Builder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return this; }
 
 			public ActionScheduleInfo build ()
 			{
 				Check.Argument (Actions.Count > 0, "Actions required.");
-				Check.Argument (Triggers.Count > 0, "Must contain at least 1 trigger.");
+				CheckTriggersAndDates ();
 				Check.Argument (Triggers.Count <= 10, "No more than 10 triggers allowed.");
-				Check.Argument (Start < 0 || End < 0 || Start <= End, "End must be on or after start.");
 				return new ActionScheduleInfo (this);
 			}
 		}
