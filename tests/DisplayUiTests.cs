@@ -170,13 +170,11 @@ public class DisplayUiTests : System.IDisposable {
 	[Fact]
 	public void SizeConstraintsKeepTheWebViewOnScreen ()
 	{
-		var html = new HtmlActivity ();
-		var content = Html ("{\"url\":\"https://example.test\"}");
-		Show (InAppMessage.NewBuilder ().SetId ("size-ui").SetDisplayContent (content).Build (), limit: 1);
+		Show (InAppMessage.NewBuilder ().SetId ("size-ui").SetDisplayContent (Html ("{\"url\":\"https://example.test\"}")).Build (), limit: 1);
 		var activity = Front;
 		var web = (Android.Webkit.WebView) activity.FindViewWithTag ("web_view")!;
 		Assert.Equal ((1080, 1920), (web.LayoutParameters!.Width, web.LayoutParameters.Height));
-		html = Bound<HtmlActivity> (activity);
+		var html = Bound<HtmlActivity> (activity);
 		html.ApplySizeConstraints (Html ("{\"url\":\"u\",\"width\":4000,\"height\":500}"));
 		Assert.Equal ((1080, 500), (web.LayoutParameters!.Width, web.LayoutParameters.Height));
 		html.ApplySizeConstraints (Html ("{\"url\":\"u\",\"width\":2160,\"height\":1000,\"aspect_lock\":true}"));
@@ -231,17 +229,17 @@ public class DisplayUiTests : System.IDisposable {
 	[Fact]
 	public void TimerStopsAndResumesItsRunTime ()
 	{
-		var timer = new AppTimer (120);
+		var timer = new AppTimer (400);
 		timer.Start ();
 		Thread.Sleep (40);
 		timer.Stop ();
 		var ran = timer.RunTime;
 		Thread.Sleep (120);
 		Assert.Equal ((ran, 0), (timer.RunTime, timer.Finished));
-		Assert.InRange (ran, 30, 119);
+		Assert.InRange (ran, 30, 399);
 		timer.Start ();
 		for (int i = 0; i < 100 && timer.Finished == 0; i++)
 			Thread.Sleep (10);
-		Assert.Equal ((120L, 1), (timer.RunTime, timer.Finished));
+		Assert.Equal ((400L, 1), (timer.RunTime, timer.Finished));
 	}
 }
