@@ -9,32 +9,36 @@ using StandIn;
 namespace JavaSide.Iam {
 	[JavaClass ("com/elnonix/iam/ForegroundDisplayAdapter")]
 	public class ForegroundDisplayAdapter {
+		/// <summary>The assets handed to onPrepare.</summary>
+		internal Assets.Assets? PreparedAssets;
+
 		public virtual bool isReady (Context context) => GlobalActivityMonitor.Shared ().IsAppForegrounded;
-		public virtual int onPrepare (Context context, Assets.Assets? assets) => 0;
+
+		public virtual int onPrepare (Context context, Assets.Assets? assets)
+		{
+			PreparedAssets = assets;
+			return 0;
+		}
+
 		public virtual void onDisplay (Context context, DisplayHandler displayHandler) { }
 		public virtual void onFinish (Context context) { }
+
+		/// <summary>Starts the activity that shows the message, handing it the message, display handler and assets.</summary>
+		internal void Start (Context context, DisplayHandler displayHandler, string activityClass, InAppMessage message) =>
+			context.StartActivity (new Intent (context, activityClass).PutExtra ("message", message).PutExtra ("display_handler", displayHandler)
+				.PutExtra ("assets", PreparedAssets));
+
+		internal static T ContentOf<T> (InAppMessage message, string kind) where T : class =>
+			message.getDisplayContent () as T ?? throw new Java.Lang.IllegalArgumentException ("Invalid message for " + kind + ": " + message.getId ());
 	}
 
 	[JavaClass ("com/elnonix/iam/MediaDisplayAdapter")]
 	public class MediaDisplayAdapter (InAppMessage message, MediaInfo? mediaInfo) : ForegroundDisplayAdapter {
-		Assets.Assets? assets;
-
 		public InAppMessage getMessage () => message;
-		public Assets.Assets? getAssets () => assets;
+		public Assets.Assets? getAssets () => PreparedAssets;
 		internal MediaInfo? Media => mediaInfo;
 
-		public override int onPrepare (Context context, Assets.Assets? assets)
-		{
-			this.assets = assets;
-			return 0;
-		}
-
-		/// <summary>Starts the activity that shows the message, handing it the message, display handler and assets.</summary>
-		internal void Start (Context context, DisplayHandler displayHandler, string activityClass) =>
-			context.StartActivity (new Intent (context, activityClass).PutExtra ("message", message).PutExtra ("display_handler", displayHandler).PutExtra ("assets", assets));
-
-		internal static T ContentOf<T> (InAppMessage message, string kind) where T : class =>
-			message.getDisplayContent () as T ?? throw new Java.Lang.IllegalArgumentException ("Invalid message for " + kind + ": " + message.getId ());
+		internal void Start (Context context, DisplayHandler displayHandler, string activityClass) => Start (context, displayHandler, activityClass, message);
 	}
 }
 
@@ -69,19 +73,9 @@ namespace JavaSide.Iam.FullScreen {
 namespace JavaSide.Iam.Html {
 	[JavaClass ("com/elnonix/iam/html/HtmlDisplayAdapter")]
 	public class HtmlDisplayAdapter (InAppMessage message, HtmlDisplayContent content) : ForegroundDisplayAdapter {
-		Assets.Assets? assets;
+		public static HtmlDisplayAdapter newAdapter (InAppMessage message) => new HtmlDisplayAdapter (message, ContentOf<HtmlDisplayContent> (message, "html"));
 
-		public static HtmlDisplayAdapter newAdapter (InAppMessage message) => new HtmlDisplayAdapter (message, MediaDisplayAdapter.ContentOf<HtmlDisplayContent> (message, "html"));
-
-		public override int onPrepare (Context context, Assets.Assets? assets)
-		{
-			this.assets = assets;
-			return 0;
-		}
-
-		public override void onDisplay (Context context, DisplayHandler displayHandler) =>
-			context.StartActivity (new Intent (context, "com/elnonix/iam/html/HtmlActivity").PutExtra ("message", message)
-				.PutExtra ("display_handler", displayHandler).PutExtra ("assets", assets));
+		public override void onDisplay (Context context, DisplayHandler displayHandler) => Start (context, displayHandler, "com/elnonix/iam/html/HtmlActivity", message);
 	}
 
 	[JavaClass ("com/elnonix/iam/html/HtmlAdapterFactory")]
