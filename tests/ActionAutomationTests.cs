@@ -14,6 +14,8 @@ public class ActionAutomationTests {
 	static ActionScheduleInfo Info (string group) =>
 		ActionScheduleInfo.NewBuilder ()!.AddAction ("add_tags_action", JsonValue.Wrap ("vip"))!.AddTrigger (Messages.Foreground ())!.SetGroup (group)!.Build ()!;
 
+	sealed class ParcelInfo (Parcel parcel) : ActionScheduleInfo (parcel) { }
+
 	static List<ISchedule> All (PendingResult r) =>
 		JavaCollection<Java.Lang.Object>.FromJniHandle (r.Get ()!.Handle, JniHandleOwnership.DoNotTransfer)!.Cast<ISchedule> ().ToList ();
 
@@ -32,6 +34,9 @@ public class ActionAutomationTests {
 		parcel.SetDataPosition (0);
 		var copy = (ActionScheduleInfo) ActionScheduleInfo.Creator.CreateFromParcel (parcel)!;
 		Assert.Equal ((3, "g", 60_000L, "https://example.com"), (copy.Limit, copy.Group, copy.EditGracePeriod, copy.Actions ["open"].GetString ()));
+		parcel.SetDataPosition (0);
+		var subclassCopy = new ParcelInfo (parcel);
+		Assert.Equal (("g", 2000L), (subclassCopy.Group, subclassCopy.Interval));
 
 		var parsed = ActionScheduleInfo.FromJson (JsonValue.ParseString ("{\"actions\":{\"a\":1},\"triggers\":[{\"type\":\"foreground\",\"goal\":2}],\"group\":\"j\"}"))!;
 		Assert.Equal (("j", 2.0), (parsed.Group, parsed.Triggers [0].Goal));
@@ -72,6 +77,10 @@ public class ActionAutomationTests {
 		Assert.Empty (All (automation.GetSchedules ("job6-b")!));
 		automation.Cancel (one.Id)!.Get ();
 		Assert.Null (automation.GetSchedule (one.Id)!.Get ());
+		var listed = All (automation.Schedule (new List<ActionScheduleInfo> { Info ("job6-c") })!);
+		Assert.Equal ("job6-c", ((IScheduleInfo) listed.Single ().Info).Group);
+		automation.Cancel (new List<string> { listed [0].Id })!.Get ();
+		Assert.Empty (All (automation.GetSchedules ("job6-c")!));
 		automation.OnComponentEnableChange (true);
 	}
 }

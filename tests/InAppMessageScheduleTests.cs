@@ -20,9 +20,11 @@ public class InAppMessageScheduleTests {
 		Assert.Equal ((4, 2, 10L, 20L, 3000L, 86_400_000L), (info.Limit, info.Priority, info.Start, info.End, info.Interval, info.EditGracePeriod));
 		Assert.Equal ("custom", info.InAppMessage.Type);
 
-		var json = "{\"message\":" + info.InAppMessage.ToJsonValue () + ",\"triggers\":[{\"type\":\"app_init\",\"goal\":2}],\"limit\":3}";
+		var json = "{\"message\":" + info.InAppMessage.ToJsonValue () + ",\"triggers\":[{\"type\":\"app_init\",\"goal\":2}],\"limit\":3,"
+			+ "\"start\":10,\"end\":20,\"interval\":3000,\"edit_grace_period\":500}";
 		var parsed = InAppMessageScheduleInfo.FromJson (JsonValue.ParseString (json))!;
 		Assert.Equal ((3, 8, 2.0), (parsed.Limit, parsed.Triggers [0].Type, parsed.Triggers [0].Goal));
+		Assert.Equal ((10L, 20L, 3000L, 500L), (parsed.Start, parsed.End, parsed.Interval, parsed.EditGracePeriod));
 		Assert.Equal (info.InAppMessage.ToJsonValue (), parsed.InAppMessage.ToJsonValue ());
 	}
 
@@ -41,8 +43,8 @@ public class InAppMessageScheduleTests {
 		Assert.Equal ((5, 7L, "v"), ((int) edits.Limit, (long) edits.Start, edits.Metadata.Opt ("k").GetString ()));
 		Assert.Null (edits.Priority);
 		Assert.Null (edits.Message);
-		var parsed = InAppMessageScheduleEdits.FromJson (JsonValue.ParseString ("{\"priority\":9}"))!;
-		Assert.Equal (9, (int) parsed.Priority);
+		var parsed = InAppMessageScheduleEdits.FromJson (JsonValue.ParseString ("{\"priority\":9,\"interval\":3000,\"edit_grace_period\":500}"))!;
+		Assert.Equal ((9, 3000L, 500L), ((int) parsed.Priority, (long) parsed.Interval, (long) parsed.EditGracePeriod));
 		Assert.Null (parsed.Limit);
 	}
 }

@@ -40,6 +40,7 @@ public class LandingPageActionTests {
 		new LandingPageAction ().Perform (new ActionArguments (JsonValue.ParseString ("{\"url\":\"" + url + "\"}")));
 		Assert.Equal (2f, ((HtmlDisplayContent) ScheduleFor (url).Info.InAppMessage.DisplayContent!).BorderRadius);
 		InAppMessageManager.Shared ()!.CancelMessage (url);
-		Assert.Throws<Java.Lang.IllegalArgumentException> (() => new LandingPageAction ().Perform (new ActionArguments (JsonValue.Wrap ("not a url"))));
+		foreach (var notUrl in new [] { "not a url", "/deals/week-12" })
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => new LandingPageAction ().Perform (new ActionArguments (JsonValue.Wrap (notUrl))));
 	}
 }

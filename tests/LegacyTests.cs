@@ -1,9 +1,14 @@
+using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using ElnoNix;
+using ElnoNix.App;
 using ElnoNix.Iam;
+using ElnoNix.Iam.Assets;
+using ElnoNix.Iam.Banner;
 using ElnoNix.Json;
+using Java.Util.Concurrent;
 using Xunit;
 
 namespace Tests;
@@ -19,6 +24,22 @@ public class LegacyTests {
 		public InAppMessageScheduleInfo.Builder Extend (Context p0, InAppMessageScheduleInfo.Builder p1, LegacyInAppMessage p2) => p1.SetLimit (4)!;
 	}
 
+	/// <summary>Shows a banner by noting its message and ending the display at once.</summary>
+	sealed class BannerFactory : Java.Lang.Object, IInAppMessageAdapterFactory {
+		public readonly List<string> Shown = new ();
+		public IInAppMessageAdapter CreateAdapter (InAppMessage p0) => new Adapter (Shown, p0.Id);
+
+		sealed class Adapter (List<string> shown, string id) : Java.Lang.Object, IInAppMessageAdapter {
+			public int OnPrepare (Context p0, Assets p1) => 0;
+			public bool IsReady (Context p0) => true;
+			public void OnDisplay (Context p0, DisplayHandler p1) { shown.Add (id); p1.Finished (ResolutionInfo.Dismissed (), 0); }
+			public void OnFinish (Context p0) { }
+		}
+	}
+
+	static void Push (string id) =>
+		UAirship.Shared ().PushManager.Deliver (JsonMap.NewBuilder ().Put ("com.elnonix.in_app", "{\"id\":\"" + id + "\",\"alert\":\"Sale!\"}").Build ());
+
 	[Fact]
 	public void LegacyPushIsScheduledThroughTheAppsExtenders ()
 	{
@@ -28,7 +49,7 @@ public class LegacyTests {
 		Assert.False (legacy.DisplayAsapEnabled);
 		legacy.SetMessageBuilderExtender (new MessageExtender ());
 		legacy.SetScheduleBuilderExtender (new ScheduleExtender ());
-		UAirship.Shared ().PushManager.Deliver (JsonMap.NewBuilder ().Put ("com.elnonix.in_app", "{\"id\":\"legacy-1\",\"alert\":\"Sale!\"}").Build ());
+		Push ("legacy-1");
 		var manager = InAppMessageManager.Shared ()!;
 		var schedule = JavaCollection<InAppMessageSchedule>.FromJniHandle (manager.GetSchedules ("legacy-1")!.Get ()!.Handle, JniHandleOwnership.DoNotTransfer)!.Single ();
 		Assert.Equal (("Sale!", 4, "banner"), (schedule.Info.InAppMessage.Extras.Opt ("alert").GetString (), schedule.Info.Limit, schedule.Info.InAppMessage.Type));
@@ -36,5 +57,20 @@ public class LegacyTests {
 		legacy.SetMessageBuilderExtender (null);
 		legacy.SetScheduleBuilderExtender (null);
 		legacy.DisplayAsapEnabled = true;
+
+		// Display asap: shown on the next foreground, or at once when pushed in the foreground.
+		var banners = new BannerFactory ();
+		manager.SetAdapterFactory ("banner", banners);
+		manager.SetDisplayInterval (0, TimeUnit.Milliseconds);
+		try {
+			GlobalActivityMonitor.Shared ().Background ();
+			Push ("legacy-2");
+			Assert.Empty (banners.Shown);
+			GlobalActivityMonitor.Shared ().Foreground ();
+			Push ("legacy-3");
+			Assert.Equal (new [] { "legacy-2", "legacy-3" }, banners.Shown);
+		} finally {
+			manager.SetAdapterFactory ("banner", new BannerAdapterFactory ());
+		}
 	}
 }

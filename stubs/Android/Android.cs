@@ -84,17 +84,20 @@ namespace Android.App {
 namespace Android.Net {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public sealed class Uri : Java.Lang.Object {
-		readonly System.Uri? uri;
 		readonly string text;
-		Uri (string text)
-		{
-			this.text = text;
-			System.Uri.TryCreate (text, UriKind.Absolute, out uri);
-		}
+		Uri (string text) => this.text = text;
 		Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) => text = "";
 
 		public static Uri Parse (string text) => new Uri (text);
-		public string? Scheme => uri?.Scheme;
+
+		/// <summary>The text before the first ':', when that comes before any '/', '?' or '#'; else none.</summary>
+		public string? Scheme {
+			get {
+				var colon = text.IndexOf (':');
+				var end = text.IndexOfAny (new [] { '/', '?', '#' });
+				return colon > 0 && (end < 0 || colon < end) ? text.Substring (0, colon) : null;
+			}
+		}
 		public override string ToString () => text;
 	}
 }

@@ -180,20 +180,21 @@ namespace StandIn {
 			case ISet<object?>: names.Add ("java/util/HashSet"); names.Add ("java/util/Set"); names.Add ("java/util/Collection"); break;
 			case System.Collections.IList: names.Add ("java/util/ArrayList"); names.Add ("java/util/List"); names.Add ("java/util/Collection"); break;
 			}
-			for (var t = o.GetType (); t != null; t = t.BaseType) {
-				if (t.GetCustomAttribute<JavaClassAttribute> (false) is { } a)
-					names.Add (a.Name);
-				if (t.GetCustomAttribute<RegisterAttribute> (false) is { } r)
-					names.Add (r.Name);
-			}
-			foreach (var i in o.GetType ().GetInterfaces ()) {
-				if (i.GetCustomAttribute<JavaClassAttribute> (false) is { } a)
-					names.Add (a.Name);
-				if (i.GetCustomAttribute<RegisterAttribute> (false) is { } r)
-					names.Add (r.Name);
-			}
+			names.AddRange (JavaNamesOfType (o.GetType ()));
 			names.Add ("java/lang/Object");
 			return names.Distinct ().ToList ();
+		}
+
+		/// <summary>The Java names that a .NET type, its bases and its interfaces carry in JavaClass or Register, most derived first.</summary>
+		static IEnumerable<string> JavaNamesOfType (Type type)
+		{
+			foreach (var t in Bases (type).Concat (type.GetInterfaces ())) {
+				if (t.GetCustomAttribute<JavaClassAttribute> (false) is { } a)
+					yield return a.Name;
+				if (t.GetCustomAttribute<RegisterAttribute> (false) is { } r)
+					yield return r.Name;
+			}
+			static IEnumerable<Type> Bases (Type? t) { for (; t != null; t = t.BaseType) yield return t; }
 		}
 
 		// ---- calls ----
@@ -288,10 +289,28 @@ namespace StandIn {
 				var p = JniSignature.PrimitiveType (sig [i]);
 				if (p != null ? t != p : t.IsPrimitive)
 					return false;
-				if (sig [i] == "Ljava/lang/String;" && t != typeof (string) && t != typeof (object))
+				if (p == null && !StandsFor (t, sig [i]))
 					return false;
 			}
 			return true;
+		}
+
+		/// <summary>Whether a parameter of .NET type t stands for the Java type of a JNI signature's reference parameter.</summary>
+		static bool StandsFor (Type t, string jniType)
+		{
+			if (t == typeof (object) || jniType == "Ljava/lang/Object;")
+				return true;
+			if (jniType [0] == '[')
+				return t.IsArray;
+			var name = jniType.Substring (1, jniType.Length - 2);
+			if (t == typeof (string) || name == "java/lang/String")
+				return t == typeof (string) && name is "java/lang/String" or "java/lang/CharSequence";
+			if (name == "java/util/Map")
+				return typeof (System.Collections.IDictionary).IsAssignableFrom (t);
+			if (name is "java/util/List" or "java/util/Set" or "java/util/Collection")
+				return typeof (System.Collections.IEnumerable).IsAssignableFrom (t);
+			var names = JavaNamesOfType (t).ToList ();
+			return names.Count == 0 || names.Contains (name);
 		}
 
 		// ---- connectors ----

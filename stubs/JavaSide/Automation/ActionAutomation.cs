@@ -59,20 +59,7 @@ namespace JavaSide.Automation {
 		public static ActionScheduleInfo parseJson (JsonValue value)
 		{
 			var map = value.OptMap ();
-			var b = newBuilder ().addAllActions (map.Opt ("actions").OptMap ());
-			if (map.Opt ("triggers").Value is JsonList list)
-				foreach (var t in list)
-					b.addTrigger (Trigger.fromJson (t));
-			if (map.Get ("delay") is { IsNull: false } d)
-				b.setDelay (ScheduleDelay.fromJson (d));
-			static long Long (JsonMap m, string key, long fallback) => m.Opt (key).Value is long l ? l : fallback;
-			b.Limit = (int) Long (map, "limit", 1);
-			b.Priority = (int) Long (map, "priority", 0);
-			b.Start = Long (map, "start", -1);
-			b.End = Long (map, "end", -1);
-			b.Interval = Long (map, "interval", 0);
-			b.EditGracePeriod = Long (map, "edit_grace_period", 0);
-			b.Group = map.Opt ("group").GetString ();
+			var b = newBuilder ().addAllActions (map.Opt ("actions").OptMap ()).Read (map);
 			try {
 				return b.build ();
 			} catch (Java.Lang.IllegalArgumentException e) {

@@ -1,6 +1,7 @@
 // What the Java-side stand-ins of com.elnonix.automation.ActionScheduleEdits and com.elnonix.iam.InAppMessageScheduleEdits
 // share: the optional limit, priority, start, end, interval, edit grace period and metadata, their getters (boxed, null
-// when unset), the builder setters, and reading them from JSON.
+// when unset), the builder setters, and reading them from JSON (dates, interval and edit grace period in milliseconds,
+// as in the schedule infos' JSON).
 using ElnoNix.Json;
 using Java.Util.Concurrent;
 
@@ -38,8 +39,8 @@ namespace JavaSide.Automation {
 				if (map.Opt ("priority").Value is long p) setPriority ((int) p);
 				if (map.Opt ("start").Value is long s) setStart (s);
 				if (map.Opt ("end").Value is long e) setEnd (e);
-				if (map.Opt ("edit_grace_period").Value is long g) setEditGracePeriod (g, TimeUnit.Days);
-				if (map.Opt ("interval").Value is long i) setInterval (i, TimeUnit.Seconds);
+				if (map.Opt ("edit_grace_period").Value is long g) setEditGracePeriod (g, TimeUnit.Milliseconds);
+				if (map.Opt ("interval").Value is long i) setInterval (i, TimeUnit.Milliseconds);
 				return Self;
 			}
 		}

@@ -1,8 +1,9 @@
 // What the Java-side stand-ins of com.elnonix.automation.ActionScheduleInfo and com.elnonix.iam.InAppMessageScheduleInfo
 // share: triggers, delay, limit, priority, start, end, group, interval and edit grace period, their getters, the builder
-// setters and the triggers and dates checks.
+// setters, reading them from JSON, and the triggers and dates checks.
 using System.Collections.Generic;
 using System.Linq;
+using ElnoNix.Json;
 using Java.Util.Concurrent;
 using StandIn;
 
@@ -43,6 +44,25 @@ namespace JavaSide.Automation {
 			public TBuilder setGroup (string? group) { Group = group; return Self; }
 			public TBuilder setInterval (long duration, TimeUnit unit) { Interval = unit.ToMillis (duration); return Self; }
 			public TBuilder setEditGracePeriod (long duration, TimeUnit unit) { EditGracePeriod = unit.ToMillis (duration); return Self; }
+
+			/// <summary>Reads the shared fields from JSON; dates, interval and edit grace period are in milliseconds.</summary>
+			internal TBuilder Read (JsonMap map)
+			{
+				if (map.Opt ("triggers").Value is JsonList list)
+					foreach (var t in list)
+						addTrigger (Trigger.fromJson (t));
+				if (map.Get ("delay") is { IsNull: false } d)
+					setDelay (ScheduleDelay.fromJson (d));
+				static long Long (JsonMap m, string key, long fallback) => m.Opt (key).Value is long l ? l : fallback;
+				Limit = (int) Long (map, "limit", 1);
+				Priority = (int) Long (map, "priority", 0);
+				Start = Long (map, "start", -1);
+				End = Long (map, "end", -1);
+				Interval = Long (map, "interval", 0);
+				EditGracePeriod = Long (map, "edit_grace_period", 0);
+				Group = map.Opt ("group").GetString ();
+				return Self;
+			}
 
 			internal void CheckTriggersAndDates ()
 			{

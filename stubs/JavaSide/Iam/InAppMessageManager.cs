@@ -18,6 +18,7 @@ namespace JavaSide.Iam {
 		readonly Dictionary<string, InAppMessageSchedule> schedules = new ();
 		readonly List<object> listeners = new ();
 		readonly PreferenceDataStore dataStore;
+		readonly ElnoNix.App.IActivityMonitor activityMonitor;
 		long nextId;
 
 		public InAppMessageManager (Android.Content.Context context, PreferenceDataStore dataStore, Com.Elnonix.Config.AirshipRuntimeConfig runtimeConfig,
@@ -25,6 +26,7 @@ namespace JavaSide.Iam {
 			ElnoNix.Channel.AirshipChannel channel, ElnoNix.Channel.TagGroupRegistrar tagGroupRegistrar)
 		{
 			this.dataStore = dataStore;
+			this.activityMonitor = activityMonitor;
 			Context = context;
 			defaultCoordinator = new DefaultDisplayCoordinator (getDisplayInterval);
 			activityMonitor.AddForegroundListener (OnForeground);
@@ -62,6 +64,8 @@ namespace JavaSide.Iam {
 				schedules [s.getId ()] = s;
 			}
 			assetManager.OnSchedule (s);
+			if (activityMonitor.IsAppForegrounded && Fires (s, "active_session"))
+				Display (s);
 			return s;
 		}
 
@@ -132,12 +136,18 @@ namespace JavaSide.Iam {
 
 		const string Message = "Lcom/elnonix/iam/InAppMessage;";
 
-		/// <summary>The app coming to the foreground fires the foreground triggers of the stored schedules.</summary>
+		static bool Fires (InAppMessageSchedule s, params string [] triggerTypes) =>
+			s.getInfo ().getTriggers ().OfType<Automation.Trigger> ().Any (t => triggerTypes.Contains (t.TypeName));
+
+		/// <summary>
+		/// The app coming to the foreground fires the foreground and active session triggers of the stored schedules; an
+		/// active session trigger also fires when its schedule is stored while the app is in the foreground.
+		/// </summary>
 		void OnForeground ()
 		{
 			List<InAppMessageSchedule> due;
 			lock (gate)
-				due = schedules.Values.Where (s => s.getInfo ().getTriggers ().OfType<Automation.Trigger> ().Any (t => t.TypeName == "foreground")).ToList ();
+				due = schedules.Values.Where (s => Fires (s, "foreground", "active_session")).ToList ();
 			foreach (var s in due)
 				Display (s);
 		}

@@ -32,16 +32,7 @@ namespace JavaSide.Iam {
 		public static InAppMessageScheduleInfo fromJson (JsonValue value)
 		{
 			var map = value.OptMap ();
-			var b = newBuilder ().setMessage (InAppMessage.fromJson (map.Opt ("message")));
-			if (map.Opt ("triggers").Value is JsonList list)
-				foreach (var t in list)
-					b.addTrigger (Trigger.fromJson (t));
-			if (map.Get ("delay") is { } d)
-				b.setDelay (ScheduleDelay.fromJson (d));
-			b.Limit = map.Opt ("limit").Value is long l ? (int) l : 1;
-			b.Priority = map.Opt ("priority").Value is long p ? (int) p : 0;
-			b.Group = map.Opt ("group").GetString ();
-			return b.build ();
+			return newBuilder ().setMessage (InAppMessage.fromJson (map.Opt ("message"))).Read (map).build ();
 		}
 
 		[JavaClass ("com/elnonix/iam/InAppMessageScheduleInfo$Builder")]

@@ -95,7 +95,7 @@ namespace JavaSide.Iam {
 namespace JavaSide.Iam.Tags {
 	/// <summary>Java-side stand-in for com.elnonix.iam.tags.TagGroupUtils: set algebra on maps of group to tags.</summary>
 	[JavaClass ("com/elnonix/iam/tags/TagGroupUtils")]
-	public static class TagGroupUtils {
+	public class TagGroupUtils {
 		static HashSet<object?> Tags (object? v) => v is IEnumerable e ? new HashSet<object?> (e.Cast<object?> ()) : new ();
 
 		public static Dictionary<object, object?> union (IDictionary? lh, IDictionary? rh)

@@ -31,7 +31,7 @@ namespace JavaSide.Iam.Actions {
 		{
 			var value = arguments.Value;
 			var text = value.GetString () ?? value.OptMap ().Opt ("url").GetString ();
-			return text != null && Uri.TryCreate (text, UriKind.Absolute, out _) ? Android.Net.Uri.Parse (text) : null;
+			return text != null && Android.Net.Uri.Parse (text) is { Scheme: not null } uri ? uri : null;
 		}
 
 		protected virtual InAppMessageScheduleInfo createScheduleInfo (Android.Net.Uri uri, ActionArguments arguments)
