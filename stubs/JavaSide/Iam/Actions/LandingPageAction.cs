@@ -2,7 +2,6 @@
 // map with "url"), and schedules an html message for it through the InAppMessageManager; parseUri,
 // createScheduleInfo, extendMessage and extendSchedule are called virtually, so an app's overrides take part.
 // An argument that is not an absolute url is rejected.
-using System;
 using ElnoNix.Actions;
 using ElnoNix.Json;
 using JavaSide.Automation;
