@@ -79,6 +79,8 @@ namespace ElnoNix.Iam {
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (message);
+			global::System.GC.KeepAlive (mediaInfo);
 		}
 
 		static Delegate GetGetAssetsHandler ()
@@ -165,6 +167,7 @@ namespace ElnoNix.Iam {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+			global::System.GC.KeepAlive (context);
 		}
 
 		static Delegate GetOnPrepare_Landroid_content_Context_Lcom_elnonix_iam_assets_Assets_Handler ()
@@ -198,6 +201,8 @@ namespace ElnoNix.Iam {
 			// Invoked as a virtual call, so a managed override that calls base reaches the Java
 			// implementation instead of recursing.
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
+			global::System.GC.KeepAlive (context);
+			global::System.GC.KeepAlive (assets);
 			return __rm;
 		}
 

@@ -88,6 +88,8 @@ namespace ElnoNix.Iam.Html {
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			// Only the raw handle went to Java; the factory stays reachable until construction is done.
+			global::System.GC.KeepAlive (actionRunRequestFactory);
 		}
 
 		static Delegate? cb_onMessageDismissed_Lcom_elnonix_json_JsonValue_;
